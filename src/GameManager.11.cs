@@ -768,7 +768,7 @@ public partial class GameManager : MonoBehaviour
 					CheatBtnActive.SetActive (false);
 				}
 
-			} else if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse ("0") && BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) < BigInteger.Parse ("10000000000000000000000000000000") && PlayerPrefs.GetInt ("restart32Click") == 0) {
+			} else if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse ("0") && BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) < BigInteger.Parse ("100000000000000000000000000000000") && PlayerPrefs.GetInt ("restart32Click") == 0) {
 				targetpresstigeLabel.text = "$ " + Calculations ("1000000000000000000000000000");
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse ("1000000000000000000000000000")) {
 					for (int i = 0; i < restartGameActive.Length; i++) {
@@ -788,8 +788,8 @@ public partial class GameManager : MonoBehaviour
 				}
 
 			} else if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse ("0") && BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) < BigInteger.Parse ("10000000000000000000000000000000000000") && PlayerPrefs.GetInt ("restart31Click") == 0) {
-				targetpresstigeLabel.text = "$ " + Calculations ("10000000000000000000000000000000");
-				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse ("10000000000000000000000000000000")) {
+				targetpresstigeLabel.text = "$ " + Calculations ("100000000000000000000000000000000");
+				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse ("100000000000000000000000000000000")) {
 					for (int i = 0; i < restartGameActive.Length; i++) {
 						restartGameActive [i].SetActive (false);
 					}

@@ -13,7 +13,7 @@ public partial class GameManager : MonoBehaviour {
 	/// Each restart&lt;N&gt;Click opens the shared confirm popup and marks tier N as pending under
 	/// "restartYes&lt;N&gt;Click". Nothing is reset or awarded here. That waits for ResetYesClick.
 	/// The flag is stored in PlayerPrefs rather than a field, so it is kept across scene loads and
-	/// app restarts until ResetNoClick writes 0.
+	/// app restarts until ResetYesClick runs the tier or ResetNoClick writes 0.
 	/// </summary>
 	public void restart1Click()
 	{
@@ -209,7 +209,7 @@ public partial class GameManager : MonoBehaviour {
 		// matches.
 		restartGameYesNoPopUp.SetActive(false);
 		// Every one of the 36 pending flags is checked in turn, not just the first hit, so each
-		// tier picked since the last decline runs its own block. With tiers 2 and 9 both pending,
+		// tier still pending runs its own block once. With tiers 2 and 9 both pending,
 		// "totalbongs" grows by 20 + 20 = 40 and the label ends on "20". A missing key reads as 0
 		// through GetInt, so tiers never clicked are skipped.
 		if (PlayerPrefs.GetInt ("restartYes1Click") == 1) 
@@ -227,8 +227,8 @@ public partial class GameManager : MonoBehaviour {
 			// The label shows only this tier's award, not the running total. When several tiers
 			// match, each later block overwrites it.
 			BongsEarnedLabel.text = "40";
-			// Writes 1 to the flag that was just read as 1.
-			PlayerPrefs.SetInt ("restartYes1Click", 1);
+			// Clears the pending flag, so a later confirmation does not run this tier again.
+			PlayerPrefs.SetInt ("restartYes1Click", 0);
 		}
 		// Each tier follows the same steps as tier 1: reset, record, add a fixed amount, show that
 		// amount. Only the key suffix and the number change.
@@ -240,7 +240,7 @@ public partial class GameManager : MonoBehaviour {
 			// without the other puts the shown and saved values out of step.
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 20);
 			BongsEarnedLabel.text = "20";
-			PlayerPrefs.SetInt ("restartYes2Click", 1);
+			PlayerPrefs.SetInt ("restartYes2Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes3Click") == 1) 
 		{
@@ -248,7 +248,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart3Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 10);
 			BongsEarnedLabel.text = "10";
-			PlayerPrefs.SetInt ("restartYes3Click", 1);
+			PlayerPrefs.SetInt ("restartYes3Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes4Click") == 1) 
 		{
@@ -256,7 +256,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart4Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 8);
 			BongsEarnedLabel.text = "8";
-			PlayerPrefs.SetInt ("restartYes4Click", 1);
+			PlayerPrefs.SetInt ("restartYes4Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes5Click") == 1) 
 		{
@@ -264,7 +264,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart5Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 5);
 			BongsEarnedLabel.text = "5";
-			PlayerPrefs.SetInt ("restartYes5Click", 1);
+			PlayerPrefs.SetInt ("restartYes5Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes6Click") == 1) 
 		{
@@ -272,7 +272,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart6Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 4);
 			BongsEarnedLabel.text = "4";
-			PlayerPrefs.SetInt ("restartYes6Click", 1);
+			PlayerPrefs.SetInt ("restartYes6Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes7Click") == 1) 
 		{
@@ -280,7 +280,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart7Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 2);
 			BongsEarnedLabel.text = "2";
-			PlayerPrefs.SetInt ("restartYes7Click", 1);
+			PlayerPrefs.SetInt ("restartYes7Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes8Click") == 1) 
 		{
@@ -288,7 +288,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart8Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 1);
 			BongsEarnedLabel.text = "1";
-			PlayerPrefs.SetInt ("restartYes8Click", 1);
+			PlayerPrefs.SetInt ("restartYes8Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes9Click") == 1) 
 		{
@@ -298,7 +298,7 @@ public partial class GameManager : MonoBehaviour {
 			// same as tier 2.
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 20);
 			BongsEarnedLabel.text = "20";
-			PlayerPrefs.SetInt ("restartYes9Click", 1);
+			PlayerPrefs.SetInt ("restartYes9Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes10Click") == 1) 
 		{
@@ -306,7 +306,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart10Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 10);
 			BongsEarnedLabel.text = "10";
-			PlayerPrefs.SetInt ("restartYes10Click", 1);
+			PlayerPrefs.SetInt ("restartYes10Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes11Click") == 1) 
 		{
@@ -314,7 +314,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart11Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 8);
 			BongsEarnedLabel.text = "8";
-			PlayerPrefs.SetInt ("restartYes11Click", 1);
+			PlayerPrefs.SetInt ("restartYes11Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes12Click") == 1) 
 		{
@@ -322,7 +322,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart12Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 6);
 			BongsEarnedLabel.text = "6";
-			PlayerPrefs.SetInt ("restartYes12Click", 1);
+			PlayerPrefs.SetInt ("restartYes12Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes13Click") == 1) 
 		{
@@ -330,7 +330,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart13Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 4);
 			BongsEarnedLabel.text = "4";
-			PlayerPrefs.SetInt ("restartYes13Click", 1);
+			PlayerPrefs.SetInt ("restartYes13Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes14Click") == 1) 
 		{
@@ -338,7 +338,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart14Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 3);
 			BongsEarnedLabel.text = "3";
-			PlayerPrefs.SetInt ("restartYes14Click", 1);
+			PlayerPrefs.SetInt ("restartYes14Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes15Click") == 1) 
 		{
@@ -346,7 +346,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart15Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 1);
 			BongsEarnedLabel.text = "1";
-			PlayerPrefs.SetInt ("restartYes15Click", 1);
+			PlayerPrefs.SetInt ("restartYes15Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes16Click") == 1) 
 		{
@@ -355,7 +355,7 @@ public partial class GameManager : MonoBehaviour {
 			// Tier 16 starts a higher band again at 30 after tier 15 gave 1.
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 30);
 			BongsEarnedLabel.text = "30";
-			PlayerPrefs.SetInt ("restartYes16Click", 1);
+			PlayerPrefs.SetInt ("restartYes16Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes17Click") == 1) 
 		{
@@ -363,7 +363,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart17Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 15);
 			BongsEarnedLabel.text = "15";
-			PlayerPrefs.SetInt ("restartYes17Click", 1);
+			PlayerPrefs.SetInt ("restartYes17Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes18Click") == 1) 
 		{
@@ -371,7 +371,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart18Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 8);
 			BongsEarnedLabel.text = "8";
-			PlayerPrefs.SetInt ("restartYes18Click", 1);
+			PlayerPrefs.SetInt ("restartYes18Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes19Click") == 1) 
 		{
@@ -379,7 +379,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart19Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 6);
 			BongsEarnedLabel.text = "6";
-			PlayerPrefs.SetInt ("restartYes19Click", 1);
+			PlayerPrefs.SetInt ("restartYes19Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes20Click") == 1) 
 		{
@@ -387,7 +387,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart20Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 5);
 			BongsEarnedLabel.text = "5";
-			PlayerPrefs.SetInt ("restartYes20Click", 1);
+			PlayerPrefs.SetInt ("restartYes20Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes21Click") == 1) 
 		{
@@ -395,7 +395,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart21Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 3);
 			BongsEarnedLabel.text = "3";
-			PlayerPrefs.SetInt ("restartYes21Click", 1);
+			PlayerPrefs.SetInt ("restartYes21Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes22Click") == 1) 
 		{
@@ -403,7 +403,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart22Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 1);
 			BongsEarnedLabel.text = "1";
-			PlayerPrefs.SetInt ("restartYes22Click", 1);
+			PlayerPrefs.SetInt ("restartYes22Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes23Click") == 1) 
 		{
@@ -411,7 +411,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart23Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 30);
 			BongsEarnedLabel.text = "30";
-			PlayerPrefs.SetInt ("restartYes23Click", 1);
+			PlayerPrefs.SetInt ("restartYes23Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes24Click") == 1) 
 		{
@@ -419,7 +419,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart24Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 20);
 			BongsEarnedLabel.text = "20";
-			PlayerPrefs.SetInt ("restartYes24Click", 1);
+			PlayerPrefs.SetInt ("restartYes24Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes25Click") == 1) 
 		{
@@ -427,7 +427,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart25Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 8);
 			BongsEarnedLabel.text = "8";
-			PlayerPrefs.SetInt ("restartYes25Click", 1);
+			PlayerPrefs.SetInt ("restartYes25Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes26Click") == 1) 
 		{
@@ -435,7 +435,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart26Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 6);
 			BongsEarnedLabel.text = "6";
-			PlayerPrefs.SetInt ("restartYes26Click", 1);
+			PlayerPrefs.SetInt ("restartYes26Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes27Click") == 1) 
 		{
@@ -443,7 +443,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart27Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 5);
 			BongsEarnedLabel.text = "5";
-			PlayerPrefs.SetInt ("restartYes27Click", 1);
+			PlayerPrefs.SetInt ("restartYes27Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes28Click") == 1) 
 		{
@@ -451,7 +451,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart28Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 2);
 			BongsEarnedLabel.text = "2";
-			PlayerPrefs.SetInt ("restartYes28Click", 1);
+			PlayerPrefs.SetInt ("restartYes28Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes29Click") == 1) 
 		{
@@ -460,7 +460,7 @@ public partial class GameManager : MonoBehaviour {
 			// Tiers 28 and 29 both award 2.
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 2);
 			BongsEarnedLabel.text = "2";
-			PlayerPrefs.SetInt ("restartYes29Click", 1);
+			PlayerPrefs.SetInt ("restartYes29Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes30Click") == 1) 
 		{
@@ -468,7 +468,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart30Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 30);
 			BongsEarnedLabel.text = "30";
-			PlayerPrefs.SetInt ("restartYes30Click", 1);
+			PlayerPrefs.SetInt ("restartYes30Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes31Click") == 1) 
 		{
@@ -476,7 +476,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart31Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 20);
 			BongsEarnedLabel.text = "20";
-			PlayerPrefs.SetInt ("restartYes31Click", 1);
+			PlayerPrefs.SetInt ("restartYes31Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes32Click") == 1) 
 		{
@@ -484,7 +484,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart32Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 8);
 			BongsEarnedLabel.text = "8";
-			PlayerPrefs.SetInt ("restartYes32Click", 1);
+			PlayerPrefs.SetInt ("restartYes32Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes33Click") == 1) 
 		{
@@ -492,7 +492,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart33Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 7);
 			BongsEarnedLabel.text = "7";
-			PlayerPrefs.SetInt ("restartYes33Click", 1);
+			PlayerPrefs.SetInt ("restartYes33Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes34Click") == 1) 
 		{
@@ -500,7 +500,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart34Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 5);
 			BongsEarnedLabel.text = "5";
-			PlayerPrefs.SetInt ("restartYes34Click", 1);
+			PlayerPrefs.SetInt ("restartYes34Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes35Click") == 1) 
 		{
@@ -508,7 +508,7 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart35Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 4);
 			BongsEarnedLabel.text = "4";
-			PlayerPrefs.SetInt ("restartYes35Click", 1);
+			PlayerPrefs.SetInt ("restartYes35Click", 0);
 		}
 		if (PlayerPrefs.GetInt ("restartYes36Click") == 1) 
 		{
@@ -516,13 +516,12 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("restart36Click", 1);
 			PlayerPrefs.SetInt ("totalbongs",  PlayerPrefs.GetInt ("totalbongs") + 2);
 			BongsEarnedLabel.text = "2";
-			PlayerPrefs.SetInt ("restartYes36Click", 1);
+			PlayerPrefs.SetInt ("restartYes36Click", 0);
 		}
 	}
 	/// <summary>
-	/// Declining is the only place that lowers pending flags. It clears all 36, not just the last
-	/// tier picked, so choices stacked up by opening several tiers before answering are all dropped
-	/// together.
+	/// Declining clears all 36 pending flags, not just the last tier picked, so choices stacked up
+	/// by opening several tiers before answering are all dropped together.
 	/// </summary>
 	public void ResetNoClick()
 	{

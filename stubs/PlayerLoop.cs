@@ -30,6 +30,7 @@ namespace UnityEngine
 		static readonly List<GameObject> objects = new List<GameObject> ();
 		static readonly List<Routine> routines = new List<Routine> ();
 		static readonly List<Repeat> repeats = new List<Repeat> ();
+		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo> ();
 		internal static int frame;
 		internal static bool quitRequested;
 
@@ -153,7 +154,12 @@ namespace UnityEngine
 		// Calls a method by name, private ones too, as Unity does.
 		static void Call (MonoBehaviour target, string method)
 		{
-			MethodInfo m = target.GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			MethodInfo m;
+			var key = (target.GetType (), method);
+			if (!methods.TryGetValue (key, out m)) {
+				m = target.GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+				methods [key] = m;
+			}
 			if (m == null)
 				return;
 			try {
