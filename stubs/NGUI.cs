@@ -45,13 +45,13 @@ public class TweenAlpha : MonoBehaviour
 // Plays its frames once per Play; isPlaying holds while that run lasts.
 public class UI2DSpriteAnimation : MonoBehaviour
 {
-	public int framerate = 20;
-	public int frameCount = 10;
+	// One run: ten frames at twenty frames a second.
+	const float runSeconds = 10 / 20f;
 	float remaining;
 
 	public bool isPlaying { get { return remaining > 0; } }
 
-	public void Play () { remaining = frameCount / (float)framerate; }
+	public void Play () { remaining = runSeconds; }
 
 	void Update ()
 	{
