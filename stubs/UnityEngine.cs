@@ -15,7 +15,7 @@ namespace UnityEngine
 		// Clones a GameObject with copies of its components, at the given position.
 		public static Object Instantiate (Object original, Vector3 position, Quaternion rotation)
 		{
-			GameObject source = original as GameObject ?? ((Component)original).gameObject;
+			GameObject source = (GameObject)original;
 			GameObject clone = new GameObject (source.name + "(Clone)");
 			clone.SetActive (source.activeSelf);
 			foreach (Component c in source.components) {
