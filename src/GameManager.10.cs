@@ -208,20 +208,19 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 			autoClickerBool =true;
 		}
 
-		// This branch runs every frame while the auto-clicker flag is set, so earnings and the
-		// spawned label scale with frame rate; the check on tapautoclickertimer being under 60 is
-		// the only limit here.
+		// While the auto-clicker flag is set and tapautoclickertimer is under 60, this branch pays
+		// once in each second of play.
 		if (tapautoclickertimer < 60) {
-			if (PlayerPrefs.GetInt ("autoclicker") == 1) {
-				
+			if (PlayerPrefs.GetInt ("autoclicker") == 1 && (int)Time.time > autoclickerPaidsecond) {
+				autoclickerPaidsecond = (int)Time.time;
 				// Integer Random.Range excludes the upper bound, so this yields 1, 2 or 3, and the
 				// branch for values of 3 or more handles exactly 3. The roll picks a payout of
 				// one, two or three times the per-tap value.
 				int randomvalue = UnityEngine.Random.Range (1, 4);
 				// The bonus is a whole percentage of the per-tap value, rounded down by integer
 				// division. For example, tatalreput 250 with bongPercentageValue0 of 15 gives 250
-				// * 15 / 100 = 37. When bongBarValue0 is 0 the field is not recomputed and keeps
-				// whatever value it already held.
+				// * 15 / 100 = 37. When bongBarValue0 is 0 there is no bonus.
+				mytatalreputmumber = 0;
 				if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 					// The int percentage goes through ToString and Parse to become a BigInteger,
 					// so the multiplication cannot overflow however large the per-tap value grows.
@@ -390,12 +389,13 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 
 		// The lifetime auto-clicker pays out only when it is owned, switched on, and the timed
 		// auto-clicker ("autoclicker") is off, so the two never pay in the same frame. Like the
-		// timed branch above, it pays once per frame.
+		// timed branch above, it pays once a second.
 		if (PlayerPrefs.GetInt ("autoclickerlifeonce") == 1 && PlayerPrefs.GetInt ("autoclicker") == 0 &&
-		    PlayerPrefs.GetInt ("autoclickerlifeon") == 1) {
-			
+		    PlayerPrefs.GetInt ("autoclickerlifeon") == 1 && (int)Time.time > autoclickerPaidsecond) {
+			autoclickerPaidsecond = (int)Time.time;
 	
 			int randomvalue = UnityEngine.Random.Range (1, 4);
+			mytatalreputmumber = 0;
 			if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 				BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
 				                                              BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));

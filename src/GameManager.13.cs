@@ -35,7 +35,7 @@ public partial class GameManager : MonoBehaviour {
 	public CountDownTimer cdt3, cdt4;
 
 	BigInteger mynumber, mytatalreputmumber, collectFarmmynumber3;
-	int timer, magicballtimer, adBufferTimer, tapautoclickertimer, tapCount;
+	int timer, magicballtimer, adBufferTimer, tapautoclickertimer, tapCount, autoclickerPaidsecond;
 	bool onlyOncetween, backOnlyonce, magicballbool, moneybool, calimGiftOnce, autoClickerBool;
 
 	void Start () {
@@ -119,6 +119,7 @@ public partial class GameManager : MonoBehaviour {
 
 	// Pays one tap on the packet, then takes the tap off the count a second later.
 	IEnumerator TapCountfunction () {
+		mytatalreputmumber = 0;
 		if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 			BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")),
 			                                              BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));

@@ -244,8 +244,9 @@ public partial class GameManager : MonoBehaviour
     public void collectFarmClick ()
     {
         farm.SetActive (false);
-        // The bonus is computed only while bongBarValue1 is positive. bongPercentageValue1 is a
-        // whole percent.
+        // The bonus is computed only while bongBarValue1 is positive, else it is 0.
+        // bongPercentageValue1 is a whole percent.
+        collectFarmmynumber3 = 0;
         if (PlayerPrefs.GetInt ("bongBarValue1") > 0) {
             // The bonus is earnedvalue * percent / 100, truncated. For example, 200 earned at 15
             // percent gives 3000 / 100 = 30, so 230 is added.

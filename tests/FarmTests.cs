@@ -68,6 +68,11 @@ public class FarmTests : Play
 		Press ("collectFarmClick");
 		Assert.Equal ("430", Saved ("gamescore"));
 		Assert.Equal ("430", Saved ("levelindicate"));
+		PlayerPrefs.SetString ("earnedvalue", "200");
+		PlayerPrefs.SetInt ("bongBarValue1", 0);
+		Press ("collectFarmClick");
+		Assert.Equal ("630", Saved ("gamescore"));
+		Assert.Equal ("630", Saved ("levelindicate"));
 	}
 
 	[Fact]

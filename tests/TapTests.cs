@@ -39,6 +39,10 @@ public class TapTests : Play
 		Tap ();
 		Assert.Equal ("120", Saved ("gamescore"));
 		Assert.Equal ("120", Saved ("levelindicate"));
+		PlayerPrefs.SetInt ("bongBarValue0", 0);
+		Press ("tutorial1Close");
+		Tap ();
+		Assert.Equal ("220", Saved ("gamescore"));
 	}
 
 	[Fact]
