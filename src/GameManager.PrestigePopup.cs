@@ -1,7 +1,4 @@
 using UnityEngine;
-using UnityEngine.Advertisements;
-using System.Text;
-using System.Security.Cryptography;
 using System.Numerics;
 
 public partial class GameManager : MonoBehaviour

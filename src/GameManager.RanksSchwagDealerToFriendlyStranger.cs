@@ -1,7 +1,5 @@
 using UnityEngine;
-using UnityEngine.Advertisements;
 using System.Numerics;
-using System.Text;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Numerics;
-using System;
 using Prime31;
 
 public partial class GameManager : MonoBehaviour {
