@@ -199,7 +199,7 @@ public partial class GameManager : MonoBehaviour
                 // full bar. For example, 40 earned of a 100 capacity gives 40 * 125 / 100 = 50.
                 BigInteger bigNum1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), BigInteger.Parse ("125"));
                 BigInteger result = BigInteger.Divide (bigNum1, BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")));
-                farmindicator.transform.localScale = new UnityEngine.Vector3 (int.Parse (result.ToString ()), 1, 1);
+                farmindicator.transform.localScale = new UnityEngine.Vector3 ((int)result, 1, 1);
 
                 // Earnings at or above capacity are clamped. The bar is pinned at 125, the stored
                 // earnedvalue is capped to the capacity, and the collect notification is shown.
@@ -250,7 +250,7 @@ public partial class GameManager : MonoBehaviour
         if (PlayerPrefs.GetInt ("bongBarValue1") > 0) {
             // The bonus is earnedvalue * percent / 100, truncated. For example, 200 earned at 15
             // percent gives 3000 / 100 = 30, so 230 is added.
-            BigInteger bonusBase = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue1").ToString ()));
+            BigInteger bonusBase = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), PlayerPrefs.GetInt ("bongPercentageValue1"));
             collectFarmmynumber3 = BigInteger.Divide (bonusBase, BigInteger.Parse ("100"));
         }
         BigInteger newScore = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3;

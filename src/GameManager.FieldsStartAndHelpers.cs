@@ -122,7 +122,7 @@ public partial class GameManager : MonoBehaviour {
 		mytatalreputmumber = 0;
 		if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 			BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")),
-			                                              BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
+			                                              PlayerPrefs.GetInt ("bongPercentageValue0"));
 			mytatalreputmumber = BigInteger.Divide (numberValue, BigInteger.Parse ("100"));
 		}
 		BigInteger addedgamescorevalue = BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) +

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Numerics;
 
 public partial class GameManager : MonoBehaviour {
 	public void SmallTimeGrowerClick()
@@ -14,12 +15,12 @@ public partial class GameManager : MonoBehaviour {
 				// Comparing before subtracting keeps gamescore from going negative. Both keys must
 				// hold plain integer text, because BigInteger.Parse throws on an empty or
 				// non-numeric string, and GetString returns an empty string for a missing key.
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")))
 				{
 					// The stored gamescore is overwritten with the remainder. The price is read
 					// again here, before it is raised further down, so the player pays the current
 					// level's price.
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					// The score label shows the raw integer with a dollar sign. The price labels
 					// go through Calculations instead.
@@ -28,7 +29,7 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[14].text = PlayerPrefs.GetString("reputationLevel14");
 					// This is the first price step: the price doubles after level 1, for example
 					// 1000 becomes 2000.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")) * 2;
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")) * 2;
 					PlayerPrefs.SetString("reputationPrice14", result.ToString());
 					reputationPrice[14].text = Calculations(PlayerPrefs.GetString("reputationPrice14"));
 					
@@ -63,19 +64,19 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("SmallTimeGrowerClick") == 1)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel14", "2");
 					reputationLevel[14].text = PlayerPrefs.GetString("reputationLevel14");
 					// This is the second price step, a factor of 2.5 done in integers as times 25,
 					// then divided by 10. For example, 2000 becomes 50000 / 10 = 5000.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")), System.Numerics.BigInteger.Parse("25"));
+					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")), BigInteger.Parse("25"));
 					// BigInteger.Divide truncates toward zero, so an odd price loses the half. For
 					// example, 2003 * 25 = 50075, and 50075 / 10 = 5007.
-					System.Numerics.BigInteger result2 = System.Numerics.BigInteger.Divide(result, System.Numerics.BigInteger.Parse("10"));
+					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
 					PlayerPrefs.SetString("reputationPrice14", result2.ToString());
 					reputationPrice[14].text = Calculations(PlayerPrefs.GetString("reputationPrice14"));
 					
@@ -101,9 +102,9 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("SmallTimeGrowerClick") == 2)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel14", "3");
@@ -147,7 +148,7 @@ public partial class GameManager : MonoBehaviour {
 					// value. reputationPrice15 must already hold integer text when rank 14
 					// completes, or Parse throws here after the money and level 3 are already
 					// saved.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
 					PlayerPrefs.SetString("reputationPrice15", result.ToString());
 					reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
 					
@@ -178,15 +179,15 @@ public partial class GameManager : MonoBehaviour {
 			{
 				// This rank follows the same three-step rule as rank 14: it doubles the price,
 				// then multiplies it by 2.5, then sets it to "-".
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel15", "1");
 					reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");
 					// For example, a price of 3000 becomes 6000 here and 15000 at the next level.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")) * 2;
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")) * 2;
 					PlayerPrefs.SetString("reputationPrice15", result.ToString());
 					reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
 					
@@ -212,15 +213,15 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("EliteGrowerClick") == 1)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel15", "2");
 					reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")), System.Numerics.BigInteger.Parse("25"));
-					System.Numerics.BigInteger result2 = System.Numerics.BigInteger.Divide(result, System.Numerics.BigInteger.Parse("10"));
+					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")), BigInteger.Parse("25"));
+					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
 					PlayerPrefs.SetString("reputationPrice15", result2.ToString());
 					reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
 					
@@ -246,9 +247,9 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("EliteGrowerClick") == 2)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel15", "3");
@@ -283,7 +284,7 @@ public partial class GameManager : MonoBehaviour {
 					
 					// reputationPrice16 must already hold integer text, or the unlock throws after
 					// this rank's completion has been saved.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
 					PlayerPrefs.SetString("reputationPrice16", result.ToString());
 					reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 					
@@ -311,14 +312,14 @@ public partial class GameManager : MonoBehaviour {
 			if(PlayerPrefs.GetInt("HustlerClick") == 0)
 			{
 				// This rank follows the same price and level steps as the ranks above it.
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel16", "1");
 					reputationLevel[16].text = PlayerPrefs.GetString("reputationLevel16");
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")) * 2;
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")) * 2;
 					PlayerPrefs.SetString("reputationPrice16", result.ToString());
 					reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 					
@@ -344,15 +345,15 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("HustlerClick") == 1)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel16", "2");
 					reputationLevel[16].text = PlayerPrefs.GetString("reputationLevel16");
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")), System.Numerics.BigInteger.Parse("25"));
-					System.Numerics.BigInteger result2 = System.Numerics.BigInteger.Divide(result, System.Numerics.BigInteger.Parse("10"));
+					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")), BigInteger.Parse("25"));
+					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
 					PlayerPrefs.SetString("reputationPrice16", result2.ToString());
 					reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 					
@@ -378,9 +379,9 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("HustlerClick") == 2)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel16", "3");
@@ -413,7 +414,7 @@ public partial class GameManager : MonoBehaviour {
 					
 					// reputationPrice17 must be seeded with integer text before this point, for
 					// the same reason as the earlier unlocks.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
 					PlayerPrefs.SetString("reputationPrice17", result.ToString());
 					reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 					
@@ -441,14 +442,14 @@ public partial class GameManager : MonoBehaviour {
 			if(PlayerPrefs.GetInt("EnterprenurClick") == 0)
 			{
 				// This is the last rank in this file. Its completion unlocks rank 18.
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel17", "1");
 					reputationLevel[17].text = PlayerPrefs.GetString("reputationLevel17");
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")) * 2;
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")) * 2;
 					PlayerPrefs.SetString("reputationPrice17", result.ToString());
 					reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 					
@@ -474,15 +475,15 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("EnterprenurClick") == 1)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel17", "2");
 					reputationLevel[17].text = PlayerPrefs.GetString("reputationLevel17");
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")), System.Numerics.BigInteger.Parse("25"));
-					System.Numerics.BigInteger result2 = System.Numerics.BigInteger.Divide(result, System.Numerics.BigInteger.Parse("10"));
+					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")), BigInteger.Parse("25"));
+					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
 					PlayerPrefs.SetString("reputationPrice17", result2.ToString());
 					reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 					
@@ -508,9 +509,9 @@ public partial class GameManager : MonoBehaviour {
 			}
 			else if(PlayerPrefs.GetInt("EnterprenurClick") == 2)
 			{
-				if(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")))
+				if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")))
 				{
-					mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")); 
+					mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")); 
 					PlayerPrefs.SetString("gamescore", mynumber.ToString());
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel17", "3");
@@ -544,7 +545,7 @@ public partial class GameManager : MonoBehaviour {
 					
 					// reputationPrice18 must hold integer text, or Parse throws after the lock
 					// flag for rank 18 has already been saved.
-					System.Numerics.BigInteger result = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
+					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
 					PlayerPrefs.SetString("reputationPrice18", result.ToString());
 					reputationPrice[18].text = Calculations(PlayerPrefs.GetString("reputationPrice18"));
 					

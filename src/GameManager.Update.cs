@@ -221,10 +221,10 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 				// * 15 / 100 = 37. When bongBarValue0 is 0 there is no bonus.
 				mytatalreputmumber = 0;
 				if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
-					// The int percentage goes through ToString and Parse to become a BigInteger,
-					// so the multiplication cannot overflow however large the per-tap value grows.
+					// The int percentage is multiplied as a BigInteger, so the multiplication
+					// cannot overflow however large the per-tap value grows.
 					BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
-					                                              BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
+					                                              PlayerPrefs.GetInt ("bongPercentageValue0"));
 					mytatalreputmumber = BigInteger.Divide (numberValue, BigInteger.Parse ("100"));
 				}
 
@@ -397,7 +397,7 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 			mytatalreputmumber = 0;
 			if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 				BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
-				                                              BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
+				                                              PlayerPrefs.GetInt ("bongPercentageValue0"));
 				mytatalreputmumber = BigInteger.Divide (numberValue, BigInteger.Parse ("100"));
 			}
 			if (randomvalue == 1) {
@@ -535,9 +535,8 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 		if (Input.GetKeyDown (KeyCode.Escape)) {
 			QuitApplication.SetActive (true);
 			if (PlayerPrefs.GetInt ("purchasednoads") == 0) {
-				bool isInterstitialReady = Prime31.AdMob.isInterstitialReady();
-				if (isInterstitialReady) {
-					Prime31.AdMob.displayInterstitial();
+				if (AdMob.isInterstitialReady ()) {
+					AdMob.displayInterstitial ();
 				} else {
 					showApplovin ();
 				}
@@ -570,7 +569,7 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 
 		// The money-fall coroutine starts once, on the first frame that territory income is above
 		// zero. The moneybool flag prevents duplicate coroutines.
-		if ((BigInteger.Parse (PlayerPrefs.GetString ("territorytotal"))) > BigInteger.Parse ("0")) {
+		if (BigInteger.Parse (PlayerPrefs.GetString ("territorytotal")) > BigInteger.Parse ("0")) {
 			if (!moneybool) {
 				StartCoroutine(moneyfallfunction());
 				moneybool = true;

@@ -11,7 +11,7 @@ public partial class GameManager : MonoBehaviour
         storeWaitPopUp.SetActive(true);
         string productId = "bestdealpackoiltycoon";
 
-                    Prime31.IAP.purchaseNonconsumableProduct(productId, (didSucceed, error) =>
+                    IAP.purchaseNonconsumableProduct(productId, (didSucceed, error) =>
                     {
                         Debug.Log("purchasing product " + productId + " result: " + didSucceed);
                         if (didSucceed == true)
@@ -110,7 +110,7 @@ public partial class GameManager : MonoBehaviour
 			timer++;
         BigInteger f2;
         BigInteger key2;
-           f2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territorytotal")), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue3").ToString()));
+           f2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territorytotal")), PlayerPrefs.GetInt("bongPercentageValue3"));
 
            key2 = BigInteger.Divide(f2, BigInteger.Parse("100"));
 
@@ -131,11 +131,11 @@ public partial class GameManager : MonoBehaviour
 				magicBallIcon.SetActive (true);
 				if(onlyOncetween == false)
 				{
-					magicBallIcon.transform.gameObject.AddComponent<TweenAlpha> ();
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().from = 0;
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().to = 0.99f;
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().duration = 1;
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().delay = 0;
+					magicBallIcon.AddComponent<TweenAlpha> ();
+					magicBallIcon.GetComponent<TweenAlpha> ().from = 0;
+					magicBallIcon.GetComponent<TweenAlpha> ().to = 0.99f;
+					magicBallIcon.GetComponent<TweenAlpha> ().duration = 1;
+					magicBallIcon.GetComponent<TweenAlpha> ().delay = 0;
 					StartCoroutine (this.magicBallIconfunction ());
 					onlyOncetween = true;
 				}
@@ -150,11 +150,11 @@ public partial class GameManager : MonoBehaviour
 			{
 				if(backOnlyonce == false)
 				{
-					magicBallIcon.transform.gameObject.AddComponent<TweenAlpha> ();
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().from = 0.99f;
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().to = 0;
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().duration = 1;
-					magicBallIcon.transform.gameObject.GetComponent<TweenAlpha> ().delay = 0;
+					magicBallIcon.AddComponent<TweenAlpha> ();
+					magicBallIcon.GetComponent<TweenAlpha> ().from = 0.99f;
+					magicBallIcon.GetComponent<TweenAlpha> ().to = 0;
+					magicBallIcon.GetComponent<TweenAlpha> ().duration = 1;
+					magicBallIcon.GetComponent<TweenAlpha> ().delay = 0;
 					StartCoroutine (this.magicBallIcon2function ());
 					backOnlyonce = true;
 				}
@@ -375,8 +375,7 @@ public partial class GameManager : MonoBehaviour
                 && trophies.activeSelf == false && ClaimGift.activeSelf == false && fbi.activeSelf == false && commonPopUp.activeSelf == false && MagicBallPopUp.activeSelf == false && inlinewebView.activeSelf == false && autoclickerPopUp.activeSelf == false && farmUnlockpopup.activeSelf == false && fbiGreen.activeSelf == false && fbiRed.activeSelf == false && fbiclaimReward.activeSelf == false && tutorial.activeSelf == false && tutorial1.activeSelf == false && tutorial2.activeSelf == false && tutoria3.activeSelf == false && QuitApplication.activeSelf == false && bongPrestiage.activeSelf == false && presstigePopUP.activeSelf == false)
         {
             Territory.SetActive(true);
-            int i;
-            for (i = 0; i < 29; i++)
+            for (int i = 0; i < 29; i++)
             {
                 territoriesPrice[i].text = Calculations(PlayerPrefs.GetString("territoriesPrice" + i));
                 territoriesBenifit[i].text = Calculations(PlayerPrefs.GetString("territoriesBenifit" + i));
@@ -400,8 +399,7 @@ public partial class GameManager : MonoBehaviour
                 && trophies.activeSelf == false && ClaimGift.activeSelf == false && fbi.activeSelf == false && commonPopUp.activeSelf == false && MagicBallPopUp.activeSelf == false && inlinewebView.activeSelf == false && autoclickerPopUp.activeSelf == false && farmUnlockpopup.activeSelf == false && fbiGreen.activeSelf == false && fbiRed.activeSelf == false && fbiclaimReward.activeSelf == false && tutorial.activeSelf == false && tutorial1.activeSelf == false && tutorial2.activeSelf == false && tutoria3.activeSelf == false && QuitApplication.activeSelf == false && bongPrestiage.activeSelf == false && presstigePopUP.activeSelf == false)
         {
             Reputation.SetActive(true);
-            int i;
-            for (i = 0; i < 29; i++)
+            for (int i = 0; i < 29; i++)
             {
                 reputationPrice[i].text = Calculations(PlayerPrefs.GetString("reputationPrice" + i));
                 reputationBenifit[i].text = PlayerPrefs.GetString("reputationBenifit" + i);
@@ -451,8 +449,7 @@ public partial class GameManager : MonoBehaviour
                 farmScrollView.SetActive(true);
                 farmunlock.SetActive(false);
             }
-            int i;
-            for (i = 0; i < 29; i++)
+            for (int i = 0; i < 29; i++)
             {
                 OperationsPrice[i].text = Calculations(PlayerPrefs.GetString("operationsPrice" + i));
                 OperationsBenifit[i].text = Calculations(PlayerPrefs.GetString("operationsBenifit" + i));
@@ -586,11 +583,11 @@ public partial class GameManager : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt ("magicballshow") == 0)
 		{
-            magicBallIcon.transform.gameObject.AddComponent<TweenAlpha>();
-            magicBallIcon.transform.gameObject.GetComponent<TweenAlpha>().from = 0.99f;
-            magicBallIcon.transform.gameObject.GetComponent<TweenAlpha>().to = 0;
-            magicBallIcon.transform.gameObject.GetComponent<TweenAlpha>().duration = 1;
-            magicBallIcon.transform.gameObject.GetComponent<TweenAlpha>().delay = 0;
+            magicBallIcon.AddComponent<TweenAlpha>();
+            magicBallIcon.GetComponent<TweenAlpha>().from = 0.99f;
+            magicBallIcon.GetComponent<TweenAlpha>().to = 0;
+            magicBallIcon.GetComponent<TweenAlpha>().duration = 1;
+            magicBallIcon.GetComponent<TweenAlpha>().delay = 0;
             StartCoroutine(this.magicBallIcon2function());
 
 
