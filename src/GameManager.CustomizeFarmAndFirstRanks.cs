@@ -287,15 +287,15 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetString ("reputationLevel0", "2");
                 reputationLevel [0].text = PlayerPrefs.GetString ("reputationLevel0");
                 // The next Student purchase costs double. For example, 500 becomes 1000.
-                BigInteger mynumberre0 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice0")) * 2;
-                PlayerPrefs.SetString ("reputationPrice0", mynumberre0.ToString ());
+                BigInteger newPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice0")) * 2;
+                PlayerPrefs.SetString ("reputationPrice0", newPrice.ToString ());
                 reputationPrice [0].text = Calculations (PlayerPrefs.GetString ("reputationPrice0"));
                 PlayerPrefs.SetString ("reputationBenifit0", "5");
                 reputationBenifit [0].text = PlayerPrefs.GetString ("reputationBenifit0");
                 // Clears all 29 highlight boxes so exactly one tier is highlighted afterwards. The
                 // reputationTransperntBox array must hold at least 29 entries.
-                for (int i1 = 0; i1 < 29; i1++) {
-                    reputationTransperntBox [i1].gameObject.SetActive (false);
+                for (int i = 0; i < 29; i++) {
+                    reputationTransperntBox [i].gameObject.SetActive (false);
                 }
                 PlayerPrefs.SetString ("tatalreput", "2");
                 reputationTransperntBox [0].gameObject.SetActive (true);
@@ -343,8 +343,8 @@ public partial class GameManager : MonoBehaviour
                 reputationLevel [1].text = PlayerPrefs.GetString ("reputationLevel1");
                 // Parsing and re-storing the price normalises the stored text to BigInteger's
                 // format without changing its value. It is then shown through Calculations.
-                BigInteger mynumberre0 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice1"));
-                PlayerPrefs.SetString ("reputationPrice1", mynumberre0.ToString ());
+                BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice1"));
+                PlayerPrefs.SetString ("reputationPrice1", nextPrice.ToString ());
                 reputationPrice [1].text = Calculations (PlayerPrefs.GetString ("reputationPrice1"));
               
                 PlayerPrefs.SetString ("reputationBenifit1", "10");
@@ -382,8 +382,8 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString ("reputationLevel1", "1");
                     reputationLevel [1].text = PlayerPrefs.GetString ("reputationLevel1");
                     // After the first Junkie buy the price doubles.
-                    BigInteger mynumberre0 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice1")) * 2;
-                    PlayerPrefs.SetString ("reputationPrice1", mynumberre0.ToString ());
+                    BigInteger newPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice1")) * 2;
+                    PlayerPrefs.SetString ("reputationPrice1", newPrice.ToString ());
                     reputationPrice [1].text = Calculations (PlayerPrefs.GetString ("reputationPrice1"));
 
 
@@ -418,9 +418,9 @@ public partial class GameManager : MonoBehaviour
                     // After the second buy the price grows by 2.5 times, computed as *25/10 to
                     // stay in integers. For example, 400 * 25 / 10 = 1000, and odd remainders are
                     // truncated.
-                    BigInteger bigNumrep11 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice1")), BigInteger.Parse ("25"));
-                    BigInteger convertNumrep11 = BigInteger.Divide (bigNumrep11, BigInteger.Parse ("10"));
-                    PlayerPrefs.SetString ("reputationPrice1", convertNumrep11.ToString ());
+                    BigInteger priceTimes25 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice1")), BigInteger.Parse ("25"));
+                    BigInteger newPrice = BigInteger.Divide (priceTimes25, BigInteger.Parse ("10"));
+                    PlayerPrefs.SetString ("reputationPrice1", newPrice.ToString ());
                     reputationPrice [1].text = Calculations (PlayerPrefs.GetString ("reputationPrice1"));
 
 
@@ -472,8 +472,8 @@ public partial class GameManager : MonoBehaviour
 
                     PlayerPrefs.SetString ("reputationLevel2", "0"); 
                     reputationLevel [2].text = PlayerPrefs.GetString ("reputationLevel2");
-                    BigInteger mynumberre0 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice2"));
-                    PlayerPrefs.SetString ("reputationPrice2", mynumberre0.ToString ());
+                    BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice2"));
+                    PlayerPrefs.SetString ("reputationPrice2", nextPrice.ToString ());
                     reputationPrice [2].text = Calculations (PlayerPrefs.GetString ("reputationPrice2"));
 
 

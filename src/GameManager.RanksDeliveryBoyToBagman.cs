@@ -31,8 +31,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel [6].text = PlayerPrefs.GetString ("reputationLevel6");
 					// The first step doubles the price. A starting price of 1000 becomes 2000
 					// here, and then 5000 after the second step.
-					BigInteger preset = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6")) * 2;
-					PlayerPrefs.SetString ("reputationPrice6", preset.ToString ());
+					BigInteger newPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6")) * 2;
+					PlayerPrefs.SetString ("reputationPrice6", newPrice.ToString ());
 					reputationPrice [6].text = Calculations(PlayerPrefs.GetString ("reputationPrice6"));
 					PlayerPrefs.SetString ("reputationBenifit6","2M");
 					reputationBenifit [6].text = PlayerPrefs.GetString ("reputationBenifit6");
@@ -68,13 +68,13 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text= "$ "+ PlayerPrefs.GetString ("gamescore");
 					PlayerPrefs.SetString ("reputationLevel6", "2");
 					reputationLevel [6].text = PlayerPrefs.GetString ("reputationLevel6");
-					BigInteger preset= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6")), BigInteger.Parse ("25"));
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice6")), BigInteger.Parse ("25"));
 					// Integer division truncates, so the new price is 2.5 times the old one
 					// rounded down. For example, 2001 * 25 = 50025, and 50025 / 10 gives 5002.
 					// Multiplying before dividing keeps the half step; dividing first would lose
 					// it.
-					BigInteger trnspre = BigInteger.Divide (preset, BigInteger.Parse ("10"));
-					PlayerPrefs.SetString ("reputationPrice6", trnspre.ToString ());
+					BigInteger newPrice = BigInteger.Divide (priceTimes25, BigInteger.Parse ("10"));
+					PlayerPrefs.SetString ("reputationPrice6", newPrice.ToString ());
 					reputationPrice [6].text = Calculations(PlayerPrefs.GetString ("reputationPrice6"));
 					PlayerPrefs.SetString ("reputationBenifit6","5M");
 					reputationBenifit [6].text = PlayerPrefs.GetString ("reputationBenifit6");
@@ -128,8 +128,8 @@ public partial class GameManager : MonoBehaviour {
 					// This parse and re-save leaves the stored price numerically unchanged. It
 					// also throws if the key is empty, which happens before the next row's label
 					// and lock are updated.
-					BigInteger newn = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"));
-					PlayerPrefs.SetString ("reputationPrice7", newn.ToString()); 
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7"));
+					PlayerPrefs.SetString ("reputationPrice7", nextPrice.ToString()); 
 					reputationPrice [7].text = Calculations(PlayerPrefs.GetString ("reputationPrice7"));
 					PlayerPrefs.SetString ("reputationBenifit7", "10M");
 					reputationBenifit [7].text = PlayerPrefs.GetString ("reputationBenifit7");
@@ -171,8 +171,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel [7].text = PlayerPrefs.GetString ("reputationLevel7");
 					// Doubling follows the same pattern as the other roles: price p becomes 2p,
 					// then 2p*25/10, so 1000 becomes 2000 and then 5000.
-					BigInteger preset = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7")) * 2;
-					PlayerPrefs.SetString ("reputationPrice7", preset.ToString());
+					BigInteger newPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7")) * 2;
+					PlayerPrefs.SetString ("reputationPrice7", newPrice.ToString());
 					reputationPrice [7].text = Calculations(PlayerPrefs.GetString ("reputationPrice7"));
 					PlayerPrefs.SetString ("reputationBenifit7","20M");
 					reputationBenifit [7].text = PlayerPrefs.GetString ("reputationBenifit7");
@@ -198,9 +198,9 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text= "$ "+ PlayerPrefs.GetString ("gamescore");
 					PlayerPrefs.SetString ("reputationLevel7", "2");
 					reputationLevel [7].text = PlayerPrefs.GetString ("reputationLevel7");
-					BigInteger preset= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7")), BigInteger.Parse ("25"));
-					BigInteger trnspre = BigInteger.Divide (preset, BigInteger.Parse ("10"));
-					PlayerPrefs.SetString ("reputationPrice7", trnspre.ToString ());
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice7")), BigInteger.Parse ("25"));
+					BigInteger newPrice = BigInteger.Divide (priceTimes25, BigInteger.Parse ("10"));
+					PlayerPrefs.SetString ("reputationPrice7", newPrice.ToString ());
 					reputationPrice [7].text = Calculations(PlayerPrefs.GetString ("reputationPrice7"));
 					PlayerPrefs.SetString ("reputationBenifit7","50M");
 					reputationBenifit [7].text = PlayerPrefs.GetString ("reputationBenifit7");
@@ -244,8 +244,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationTransperntBox [8].gameObject.SetActive (true);
 					PlayerPrefs.SetString ("reputationLevel8", "0");
 					reputationLevel [8].text = PlayerPrefs.GetString ("reputationLevel8");
-					BigInteger neww = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice8"));
-					PlayerPrefs.SetString ("reputationPrice8", neww.ToString ()); 
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice8"));
+					PlayerPrefs.SetString ("reputationPrice8", nextPrice.ToString ()); 
 					reputationPrice [8].text = Calculations(PlayerPrefs.GetString ("reputationPrice8"));
 					PlayerPrefs.SetString ("reputationBenifit8", "100M");
 					reputationBenifit [8].text = PlayerPrefs.GetString ("reputationBenifit8");
@@ -281,8 +281,8 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text= "$ "+ PlayerPrefs.GetString ("gamescore");
 					PlayerPrefs.SetString ("reputationLevel8", "1");
 					reputationLevel [8].text = PlayerPrefs.GetString ("reputationLevel8");
-					BigInteger preset = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice8")) * 2;
-					PlayerPrefs.SetString ("reputationPrice8", preset.ToString ());
+					BigInteger newPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice8")) * 2;
+					PlayerPrefs.SetString ("reputationPrice8", newPrice.ToString ());
 					reputationPrice [8].text = Calculations(PlayerPrefs.GetString ("reputationPrice8"));
 					PlayerPrefs.SetString ("reputationBenifit8","200M");
 					reputationBenifit [8].text = PlayerPrefs.GetString ("reputationBenifit8");
@@ -310,9 +310,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel [8].text = PlayerPrefs.GetString ("reputationLevel8");
 					// Multiplying by 25 before dividing by 10 applies a 2.5x rise with the
 					// fraction dropped. For example, 3 becomes 75 / 10 = 7.
-					BigInteger preset= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice8")), BigInteger.Parse ("25"));
-					BigInteger trnspre = BigInteger.Divide (preset, BigInteger.Parse ("10"));
-					PlayerPrefs.SetString ("reputationPrice8", trnspre.ToString ());
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice8")), BigInteger.Parse ("25"));
+					BigInteger newPrice = BigInteger.Divide (priceTimes25, BigInteger.Parse ("10"));
+					PlayerPrefs.SetString ("reputationPrice8", newPrice.ToString ());
 					reputationPrice [8].text = Calculations(PlayerPrefs.GetString ("reputationPrice8"));
 					PlayerPrefs.SetString ("reputationBenifit8","500M");
 					reputationBenifit [8].text = PlayerPrefs.GetString ("reputationBenifit8");
@@ -354,8 +354,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationTransperntBox [9].gameObject.SetActive (true);
 					PlayerPrefs.SetString ("reputationLevel9", "0");
 					reputationLevel [9].text = PlayerPrefs.GetString ("reputationLevel9");
-					BigInteger newn = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice9"));
-					PlayerPrefs.SetString ("reputationPrice9", newn.ToString ()); 
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice9"));
+					PlayerPrefs.SetString ("reputationPrice9", nextPrice.ToString ()); 
 					reputationPrice [9].text = Calculations(PlayerPrefs.GetString ("reputationPrice9"));
 					PlayerPrefs.SetString ("reputationBenifit9", "1B");
 					reputationBenifit [9].text = PlayerPrefs.GetString ("reputationBenifit9");
@@ -392,8 +392,8 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text= "$ "+ PlayerPrefs.GetString ("gamescore");
 					PlayerPrefs.SetString ("reputationLevel9", "1");
 					reputationLevel [9].text = PlayerPrefs.GetString ("reputationLevel9");
-					BigInteger preset = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice9")) * 2;
-					PlayerPrefs.SetString ("reputationPrice9", preset.ToString ());
+					BigInteger newPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice9")) * 2;
+					PlayerPrefs.SetString ("reputationPrice9", newPrice.ToString ());
 					reputationPrice [9].text = Calculations(PlayerPrefs.GetString ("reputationPrice9"));
 					PlayerPrefs.SetString ("reputationBenifit9","2B");
 					reputationBenifit [9].text = PlayerPrefs.GetString ("reputationBenifit9");
@@ -421,9 +421,9 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text= "$ "+ PlayerPrefs.GetString ("gamescore");
 					PlayerPrefs.SetString ("reputationLevel9", "2");
 					reputationLevel [9].text = PlayerPrefs.GetString ("reputationLevel9");
-					BigInteger preset= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice9")), BigInteger.Parse ("25"));
-					BigInteger trnspre = BigInteger.Divide (preset, BigInteger.Parse ("10"));
-					PlayerPrefs.SetString ("reputationPrice9", trnspre.ToString ());
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice9")), BigInteger.Parse ("25"));
+					BigInteger newPrice = BigInteger.Divide (priceTimes25, BigInteger.Parse ("10"));
+					PlayerPrefs.SetString ("reputationPrice9", newPrice.ToString ());
 					reputationPrice [9].text = Calculations(PlayerPrefs.GetString ("reputationPrice9"));
 					PlayerPrefs.SetString ("reputationBenifit9","5B");
 					reputationBenifit [9].text = PlayerPrefs.GetString ("reputationBenifit9");
@@ -467,8 +467,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationTransperntBox [10].gameObject.SetActive (true);
 					PlayerPrefs.SetString ("reputationLevel10", "0");
 					reputationLevel [10].text = PlayerPrefs.GetString ("reputationLevel10");
-					BigInteger newn = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice10"));
-					PlayerPrefs.SetString ("reputationPrice10", newn.ToString ()); 
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice10"));
+					PlayerPrefs.SetString ("reputationPrice10", nextPrice.ToString ()); 
 					reputationPrice [10].text = Calculations(PlayerPrefs.GetString ("reputationPrice10"));
 					PlayerPrefs.SetString ("reputationBenifit10", "10B");
 					reputationBenifit [10].text = PlayerPrefs.GetString ("reputationBenifit10");

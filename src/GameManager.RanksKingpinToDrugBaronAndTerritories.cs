@@ -38,11 +38,11 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel26","1");
 					reputationLevel[26].text=PlayerPrefs.GetString("reputationLevel26");
 					
-					BigInteger mynumberSubs1;//2017 c# update
+					BigInteger newPrice;//2017 c# update
 					// Second Kingpin purchase costs twice the first. For example 1000 becomes
 					// 2000.
-					mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice26"))*2;//2017 c# update
-					PlayerPrefs.SetString("reputationPrice26",mynumberSubs1.ToString());
+					newPrice=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice26"))*2;//2017 c# update
+					PlayerPrefs.SetString("reputationPrice26",newPrice.ToString());
 					reputationPrice[26].text=Calculations(PlayerPrefs.GetString("reputationPrice26"));
 					
 					// Benefit and total reputation are fixed per step, not derived from the price.
@@ -89,13 +89,13 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel26","2");
 					reputationLevel[26].text=PlayerPrefs.GetString("reputationLevel26");
 					
-					BigInteger mynumberSubs2,mynumberSubs3;//2017 c# update
+					BigInteger priceTimes25,newPrice;//2017 c# update
 					// Third purchase costs 2.5 times the second, done as times 25 then divide by
 					// 10 to stay in integers. Integer division drops any remainder: 2000 becomes
 					// 5000, while 3 would become 7.
-					mynumberSubs2=BigInteger.Multiply(BigInteger.Parse( PlayerPrefs.GetString("reputationPrice26")),BigInteger.Parse("25"));//2017 c# update
-					mynumberSubs3=BigInteger.Divide(mynumberSubs2,BigInteger.Parse("10"));//2017 c# update
-					PlayerPrefs.SetString("reputationPrice26",mynumberSubs3.ToString());
+					priceTimes25=BigInteger.Multiply(BigInteger.Parse( PlayerPrefs.GetString("reputationPrice26")),BigInteger.Parse("25"));//2017 c# update
+					newPrice=BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));//2017 c# update
+					PlayerPrefs.SetString("reputationPrice26",newPrice.ToString());
 					reputationPrice[26].text=Calculations(PlayerPrefs.GetString("reputationPrice26"));
 					
 					PlayerPrefs.SetString("reputationBenifit26","500MBB");
@@ -159,11 +159,11 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel27","0");
 					reputationLevel[27].text=PlayerPrefs.GetString("reputationLevel27");
 					
-					BigInteger reputationPrice27 ;//2017 c# update
+					BigInteger nextPrice ;//2017 c# update
 					// The Drug Lord price is read and written back unchanged, so its starting
 					// price must already be saved as a valid number, or Parse throws.
-					reputationPrice27 =BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));//2017 c# update
-					PlayerPrefs.SetString("reputationPrice27",reputationPrice27.ToString());
+					nextPrice =BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"));//2017 c# update
+					PlayerPrefs.SetString("reputationPrice27",nextPrice.ToString());
 					reputationPrice[27].text=Calculations(PlayerPrefs.GetString("reputationPrice27"));
 					
 					PlayerPrefs.SetString("reputationBenifit27","1BBB");
@@ -217,11 +217,11 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel27","1");
 					reputationLevel[27].text=PlayerPrefs.GetString("reputationLevel27");
 					
-					BigInteger mynumberSubs1;//2017 c# update
+					BigInteger newPrice;//2017 c# update
 					// Price doubles after the first buy, and after the second it is multiplied by
 					// 2.5 with integer division below.
-					mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"))*2;//2017 c# update
-					PlayerPrefs.SetString("reputationPrice27",mynumberSubs1.ToString());
+					newPrice=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice27"))*2;//2017 c# update
+					PlayerPrefs.SetString("reputationPrice27",newPrice.ToString());
 					reputationPrice[27].text=Calculations(PlayerPrefs.GetString("reputationPrice27"));
 					
 					PlayerPrefs.SetString("reputationBenifit27","2BBB");
@@ -261,10 +261,10 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel27","2");
 					reputationLevel[27].text=PlayerPrefs.GetString("reputationLevel27");
 					
-					BigInteger mynumberSubs2,mynumberSubs3;//2017 c# update
-					mynumberSubs2=BigInteger.Multiply(BigInteger.Parse( PlayerPrefs.GetString("reputationPrice27")),BigInteger.Parse("25"));//2017 c# update
-					mynumberSubs3=BigInteger.Divide(mynumberSubs2,BigInteger.Parse("10"));//2017 c# update
-					PlayerPrefs.SetString("reputationPrice27",mynumberSubs3.ToString());
+					BigInteger priceTimes25,newPrice;//2017 c# update
+					priceTimes25=BigInteger.Multiply(BigInteger.Parse( PlayerPrefs.GetString("reputationPrice27")),BigInteger.Parse("25"));//2017 c# update
+					newPrice=BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));//2017 c# update
+					PlayerPrefs.SetString("reputationPrice27",newPrice.ToString());
 					reputationPrice[27].text=Calculations(PlayerPrefs.GetString("reputationPrice27"));
 					
 					PlayerPrefs.SetString("reputationBenifit27","5BBB");
@@ -324,9 +324,9 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel28","0");
 					reputationLevel[28].text=PlayerPrefs.GetString("reputationLevel28");
 					
-					BigInteger reputationPrice28 ;//2017 c# update
-					reputationPrice28=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));//2017 c# update
-					PlayerPrefs.SetString("reputationPrice28",reputationPrice28.ToString());
+					BigInteger nextPrice ;//2017 c# update
+					nextPrice=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"));//2017 c# update
+					PlayerPrefs.SetString("reputationPrice28",nextPrice.ToString());
 					reputationPrice[28].text=Calculations(PlayerPrefs.GetString("reputationPrice28"));
 					
 					PlayerPrefs.SetString("reputationBenifit28","10BBB");
@@ -380,9 +380,9 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel28","1");
 					reputationLevel[28].text=PlayerPrefs.GetString("reputationLevel28");
 					
-					BigInteger mynumberSubs1;//2017 c# update
-					mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"))*2;//2017 c# update
-					PlayerPrefs.SetString("reputationPrice28",mynumberSubs1.ToString());
+					BigInteger newPrice;//2017 c# update
+					newPrice=BigInteger.Parse(PlayerPrefs.GetString("reputationPrice28"))*2;//2017 c# update
+					PlayerPrefs.SetString("reputationPrice28",newPrice.ToString());
 					reputationPrice[28].text=Calculations(PlayerPrefs.GetString("reputationPrice28"));
 					
 					PlayerPrefs.SetString("reputationBenifit28","20BBB");
@@ -420,11 +420,11 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel28","2");
 					reputationLevel[28].text=PlayerPrefs.GetString("reputationLevel28");
 					
-					BigInteger mynumberSubs2,mynumberSubs3;//2017 c# update
+					BigInteger priceTimes25,newPrice;//2017 c# update
 					// Multiply by 25 and divide by 10 gives 2.5 times the price, rounded down.
-					mynumberSubs2=BigInteger.Multiply(BigInteger.Parse( PlayerPrefs.GetString("reputationPrice28")),BigInteger.Parse("25"));//2017 c# update
-					mynumberSubs3=BigInteger.Divide(mynumberSubs2,BigInteger.Parse("10"));//2017 c# update
-					PlayerPrefs.SetString("reputationPrice28",mynumberSubs3.ToString());
+					priceTimes25=BigInteger.Multiply(BigInteger.Parse( PlayerPrefs.GetString("reputationPrice28")),BigInteger.Parse("25"));//2017 c# update
+					newPrice=BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));//2017 c# update
+					PlayerPrefs.SetString("reputationPrice28",newPrice.ToString());
 					reputationPrice[28].text=Calculations(PlayerPrefs.GetString("reputationPrice28"));
 					
 					PlayerPrefs.SetString("reputationBenifit28","50BBB");
@@ -512,17 +512,17 @@ public partial class GameManager : MonoBehaviour {
 			mytotal =BigInteger.Parse(PlayerPrefs.GetString("territorytotal"))+BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit0"));//2017 c# update
 			PlayerPrefs.SetString("territorytotal",mytotal.ToString());
 			
-			BigInteger dd;//2017 c# update
+			BigInteger newBenifit;//2017 c# update
 			// Territory 0 benefit grows by 1 per level. For example a benefit of 5 gives +5 income
 			// now and 6 next time.
-			dd =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit0"))+BigInteger.Parse("1");//2017 c# update
-			PlayerPrefs.SetString("territoriesBenifit0",dd.ToString());
+			newBenifit =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit0"))+BigInteger.Parse("1");//2017 c# update
+			PlayerPrefs.SetString("territoriesBenifit0",newBenifit.ToString());
 			territoriesBenifit[0].text=Calculations(PlayerPrefs.GetString("territoriesBenifit0"));
 			
-			BigInteger mynumberSubs1;//2017 c# update
+			BigInteger newPrice;//2017 c# update
 			// Territory prices double each level, so a price of 100 becomes 200, 400, 800.
-			mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0"))*BigInteger.Parse("2");//2017 c# update
-			PlayerPrefs.SetString("territoriesPrice0",mynumberSubs1.ToString());
+			newPrice=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0"))*BigInteger.Parse("2");//2017 c# update
+			PlayerPrefs.SetString("territoriesPrice0",newPrice.ToString());
 			territoriesPrice[0].text=Calculations(PlayerPrefs.GetString("territoriesPrice0"));
 			
 			// Clears all 29 territory highlights, then marks the one just bought. The loop bound
@@ -561,15 +561,15 @@ public partial class GameManager : MonoBehaviour {
 			mytotal =BigInteger.Parse(PlayerPrefs.GetString("territorytotal"))+BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1"));//2017 c# update
 			PlayerPrefs.SetString("territorytotal",mytotal.ToString());
 			
-			BigInteger dd;//2017 c# update
+			BigInteger newBenifit;//2017 c# update
 			// Territory 1 benefit grows by 2 per level.
-			dd =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1"))+BigInteger.Parse("2");//2017 c# update
-			PlayerPrefs.SetString("territoriesBenifit1",dd.ToString());
+			newBenifit =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1"))+BigInteger.Parse("2");//2017 c# update
+			PlayerPrefs.SetString("territoriesBenifit1",newBenifit.ToString());
 			territoriesBenifit[1].text=Calculations(PlayerPrefs.GetString("territoriesBenifit1"));
 			
-			BigInteger mynumberSubs1;//2017 c# update
-			mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1"))*BigInteger.Parse("2");//2017 c# update
-			PlayerPrefs.SetString("territoriesPrice1",mynumberSubs1.ToString());
+			BigInteger newPrice;//2017 c# update
+			newPrice=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1"))*BigInteger.Parse("2");//2017 c# update
+			PlayerPrefs.SetString("territoriesPrice1",newPrice.ToString());
 			territoriesPrice[1].text=Calculations(PlayerPrefs.GetString("territoriesPrice1"));
 			
 			
@@ -607,15 +607,15 @@ public partial class GameManager : MonoBehaviour {
 			mytotal =BigInteger.Parse(PlayerPrefs.GetString("territorytotal"))+BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2"));//2017 c# update
 			PlayerPrefs.SetString("territorytotal",mytotal.ToString());
 			
-			BigInteger dd;//2017 c# update
+			BigInteger newBenifit;//2017 c# update
 			// Territory 2 benefit grows by 3 per level.
-			dd =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2"))+BigInteger.Parse("3");//2017 c# update
-			PlayerPrefs.SetString("territoriesBenifit2",dd.ToString());
+			newBenifit =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2"))+BigInteger.Parse("3");//2017 c# update
+			PlayerPrefs.SetString("territoriesBenifit2",newBenifit.ToString());
 			territoriesBenifit[2].text=Calculations(PlayerPrefs.GetString("territoriesBenifit2"));
 			
-			BigInteger mynumberSubs1;//2017 c# update
-			mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2"))*BigInteger.Parse("2");//2017 c# update
-			PlayerPrefs.SetString("territoriesPrice2",mynumberSubs1.ToString());
+			BigInteger newPrice;//2017 c# update
+			newPrice=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2"))*BigInteger.Parse("2");//2017 c# update
+			PlayerPrefs.SetString("territoriesPrice2",newPrice.ToString());
 			territoriesPrice[2].text=Calculations(PlayerPrefs.GetString("territoriesPrice2"));
 			
 			
@@ -652,15 +652,15 @@ public partial class GameManager : MonoBehaviour {
 			mytotal =BigInteger.Parse(PlayerPrefs.GetString("territorytotal"))+BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3"));//2017 c# update
 			PlayerPrefs.SetString("territorytotal",mytotal.ToString());
 			
-			BigInteger dd;//2017 c# update
+			BigInteger newBenifit;//2017 c# update
 			// Territory 3 benefit grows by 16 per level, the steepest of the four.
-			dd =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3"))+BigInteger.Parse("16");//2017 c# update
-			PlayerPrefs.SetString("territoriesBenifit3",dd.ToString());
+			newBenifit =BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3"))+BigInteger.Parse("16");//2017 c# update
+			PlayerPrefs.SetString("territoriesBenifit3",newBenifit.ToString());
 			territoriesBenifit[3].text=Calculations(PlayerPrefs.GetString("territoriesBenifit3"));
 			
-			BigInteger mynumberSubs1;//2017 c# update
-			mynumberSubs1=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3"))*BigInteger.Parse("2");//2017 c# update
-			PlayerPrefs.SetString("territoriesPrice3",mynumberSubs1.ToString());
+			BigInteger newPrice;//2017 c# update
+			newPrice=BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3"))*BigInteger.Parse("2");//2017 c# update
+			PlayerPrefs.SetString("territoriesPrice3",newPrice.ToString());
 			territoriesPrice[3].text=Calculations(PlayerPrefs.GetString("territoriesPrice3"));
 			
 			

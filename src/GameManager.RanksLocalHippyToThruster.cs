@@ -37,9 +37,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[2].text=PlayerPrefs.GetString("reputationLevel2");
 					
 					//PRICE
-					BigInteger taxableAmount = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2"))*2;
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2"))*2;
 					// The first price step doubles the cost, for example 1000 becomes 2000.
-					PlayerPrefs.SetString("reputationPrice2",taxableAmount.ToString());
+					PlayerPrefs.SetString("reputationPrice2",newPrice.ToString());
 					// Calculations is given the raw digit string, and its result is only used as
 					// label text.
 					reputationPrice[2].text=Calculations(PlayerPrefs.GetString("reputationPrice2"));
@@ -88,13 +88,13 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[2].text=PlayerPrefs.GetString("reputationLevel2");
 					
 					//PRICE
-					BigInteger AmountOnTax= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2")),BigInteger.Parse("25"));
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2")),BigInteger.Parse("25"));
 					// The second price step multiplies by 25 and then divides by 10, a factor of
 					// 2.5 with truncation. For example 2000 becomes 5000, and 666 becomes 16650 /
 					// 10 = 1665. Multiplying first keeps the half that integer division would
 					// otherwise drop.
-					BigInteger taxableAmount = BigInteger.Divide(AmountOnTax,BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice2",taxableAmount.ToString());
+					BigInteger newPrice = BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice2",newPrice.ToString());
 					reputationPrice[2].text=Calculations(PlayerPrefs.GetString("reputationPrice2"));
 					
 					//BENIFIT
@@ -160,8 +160,8 @@ public partial class GameManager : MonoBehaviour {
 					// The next rank's starting price must already be stored as a number. Parsing
 					// it and writing it back throws on bad data and stores the value in plain
 					// digit form.
-					BigInteger newbenifit= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
-					PlayerPrefs.SetString("reputationPrice3",newbenifit.ToString());
+					BigInteger nextPrice= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"));
+					PlayerPrefs.SetString("reputationPrice3",nextPrice.ToString());
 				
 					reputationPrice[3].text=Calculations(PlayerPrefs.GetString("reputationPrice3"));
 					
@@ -208,8 +208,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[3].text=PlayerPrefs.GetString("reputationLevel3");
 					
 					//PRICE
-					BigInteger taxableAmount = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"))*2;
-					PlayerPrefs.SetString("reputationPrice3",taxableAmount.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3"))*2;
+					PlayerPrefs.SetString("reputationPrice3",newPrice.ToString());
 					reputationPrice[3].text=Calculations(PlayerPrefs.GetString("reputationPrice3"));
 					
 					//BENIFIT
@@ -245,9 +245,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[3].text=PlayerPrefs.GetString("reputationLevel3");
 					
 					//PRICE
-					BigInteger AmountOnTax= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3")),BigInteger.Parse("25"));
-					BigInteger taxableAmount = BigInteger.Divide(AmountOnTax,BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice3",taxableAmount.ToString());
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice3")),BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice3",newPrice.ToString());
 					reputationPrice[3].text=Calculations(PlayerPrefs.GetString("reputationPrice3"));
 					
 					//BENIFIT
@@ -307,8 +307,8 @@ public partial class GameManager : MonoBehaviour {
 					
 					// Slot 4's starting price must already be a stored number, or this throws
 					// after the score has been debited.
-					BigInteger newbenifit= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
-					PlayerPrefs.SetString("reputationPrice4",newbenifit.ToString());
+					BigInteger nextPrice= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"));
+					PlayerPrefs.SetString("reputationPrice4",nextPrice.ToString());
 				
 					reputationPrice[4].text=Calculations(PlayerPrefs.GetString("reputationPrice4"));
 					
@@ -352,8 +352,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[4].text=PlayerPrefs.GetString("reputationLevel4");
 					
 					//PRICE
-					BigInteger taxableAmount = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"))*2;
-					PlayerPrefs.SetString("reputationPrice4",taxableAmount.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4"))*2;
+					PlayerPrefs.SetString("reputationPrice4",newPrice.ToString());
 					reputationPrice[4].text=Calculations(PlayerPrefs.GetString("reputationPrice4"));
 					
 					//BENIFIT
@@ -389,9 +389,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[4].text=PlayerPrefs.GetString("reputationLevel4");
 					
 					//PRICE
-					BigInteger AmountOnTax= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4")),BigInteger.Parse("25"));
-					BigInteger taxableAmount = BigInteger.Divide(AmountOnTax,BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice4",taxableAmount.ToString());
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice4")),BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice4",newPrice.ToString());
 					reputationPrice[4].text=Calculations(PlayerPrefs.GetString("reputationPrice4"));
 					
 					//BENIFIT
@@ -450,8 +450,8 @@ public partial class GameManager : MonoBehaviour {
 					
 					// Slot 5's starting price must already be a stored number, or this throws
 					// after the score has been debited.
-					BigInteger newbenifit= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5"));
-					PlayerPrefs.SetString("reputationPrice5",newbenifit.ToString());
+					BigInteger nextPrice= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5"));
+					PlayerPrefs.SetString("reputationPrice5",nextPrice.ToString());
 				
 					reputationPrice[5].text=Calculations(PlayerPrefs.GetString("reputationPrice5"));
 					
@@ -494,8 +494,8 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[5].text=PlayerPrefs.GetString("reputationLevel5");
 					
 					//PRICE
-					BigInteger taxableAmount = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5"))*2;
-					PlayerPrefs.SetString("reputationPrice5",taxableAmount.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5"))*2;
+					PlayerPrefs.SetString("reputationPrice5",newPrice.ToString());
 					reputationPrice[5].text=Calculations(PlayerPrefs.GetString("reputationPrice5"));
 					
 					//BENIFIT
@@ -531,9 +531,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[5].text=PlayerPrefs.GetString("reputationLevel5");
 					
 					//PRICE
-					BigInteger AmountOnTax= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5")),BigInteger.Parse("25"));
-					BigInteger taxableAmount = BigInteger.Divide(AmountOnTax,BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice5",taxableAmount.ToString());
+					BigInteger priceTimes25= BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5")),BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25,BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice5",newPrice.ToString());
 					reputationPrice[5].text=Calculations(PlayerPrefs.GetString("reputationPrice5"));
 					
 					//BENIFIT
@@ -591,8 +591,8 @@ public partial class GameManager : MonoBehaviour {
 					
 					// Slot 6's starting price must already be a stored number, or this throws
 					// after the score has been debited.
-					BigInteger newbenifit= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice6"));
-					PlayerPrefs.SetString("reputationPrice6",newbenifit.ToString());
+					BigInteger nextPrice= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice6"));
+					PlayerPrefs.SetString("reputationPrice6",nextPrice.ToString());
 				
 					reputationPrice[6].text=Calculations(PlayerPrefs.GetString("reputationPrice6"));
 					

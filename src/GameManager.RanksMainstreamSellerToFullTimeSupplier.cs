@@ -45,9 +45,9 @@ public void MainstreamSellerClick()
 
                         // After level 1 the price doubles. For example, a base of 1000 becomes
                         // 2000.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22")) * 2;
+                        BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22")) * 2;
 
-                        PlayerPrefs.SetString("reputationPrice22", num1.ToString());
+                        PlayerPrefs.SetString("reputationPrice22", newPrice.ToString());
                         reputationPrice[22].text = Calculations(PlayerPrefs.GetString("reputationPrice22"));
 
 
@@ -98,9 +98,9 @@ public void MainstreamSellerClick()
                         // The next price is the current price times 25, divided by 10.
                         // BigInteger.Divide truncates, so 2000 becomes 5000, and 2002 becomes
                         // 5005.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22")) * BigInteger.Parse("25");
-                        BigInteger num2 = BigInteger.Divide(num1, BigInteger.Parse("10"));
-                        PlayerPrefs.SetString("reputationPrice22", num2.ToString());
+                        BigInteger priceTimes25 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22")) * BigInteger.Parse("25");
+                        BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                        PlayerPrefs.SetString("reputationPrice22", newPrice.ToString());
                         reputationPrice[22].text = Calculations(PlayerPrefs.GetString("reputationPrice22"));
 
                         PlayerPrefs.SetString("reputationBenifit22", "50KBB");
@@ -165,8 +165,8 @@ public void MainstreamSellerClick()
                         // Parses and re-saves the next rank's stored starting price unchanged.
                         // This keeps its stored value as a plain integer string. The key must
                         // already hold a number.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) ;
-                        PlayerPrefs.SetString("reputationPrice23", num1.ToString());
+                        BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) ;
+                        PlayerPrefs.SetString("reputationPrice23", nextPrice.ToString());
                         reputationPrice[23].text = Calculations(PlayerPrefs.GetString("reputationPrice23"));
 
 
@@ -223,9 +223,9 @@ public void DrugTraffickerClick()
                         reputationLevel[23].text = (PlayerPrefs.GetString("reputationLevel23"));
 
                         // Doubling after level 1 gives, for example, 1000 becomes 2000.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) * 2;
+                        BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) * 2;
 
-                        PlayerPrefs.SetString("reputationPrice23", num1.ToString());
+                        PlayerPrefs.SetString("reputationPrice23", newPrice.ToString());
                         reputationPrice[23].text = Calculations(PlayerPrefs.GetString("reputationPrice23"));
 
 
@@ -266,9 +266,9 @@ public void DrugTraffickerClick()
 
                         // The price is multiplied by 25/10 with truncation, so for example 2000
                         // becomes 5000.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) * BigInteger.Parse("25");
-                        BigInteger num2 = BigInteger.Divide(num1, BigInteger.Parse("10"));
-                        PlayerPrefs.SetString("reputationPrice23", num2.ToString());
+                        BigInteger priceTimes25 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice23")) * BigInteger.Parse("25");
+                        BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                        PlayerPrefs.SetString("reputationPrice23", newPrice.ToString());
                         reputationPrice[23].text = Calculations(PlayerPrefs.GetString("reputationPrice23"));
 
                         PlayerPrefs.SetString("reputationBenifit23", "500KBB");
@@ -326,8 +326,8 @@ public void DrugTraffickerClick()
                         reputationLevel[24].text = (PlayerPrefs.GetString("reputationLevel24"));
                         // Re-saves the stored starting price for index 24 unchanged. The key must
                         // hold a parsable number.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
-                        PlayerPrefs.SetString("reputationPrice24", num1.ToString());
+                        BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24"));
+                        PlayerPrefs.SetString("reputationPrice24", nextPrice.ToString());
                         reputationPrice[24].text = Calculations(PlayerPrefs.GetString("reputationPrice24"));
 
 
@@ -381,9 +381,9 @@ public void DopePeddlerClick()
                         reputationLevel[24].text = (PlayerPrefs.GetString("reputationLevel24"));
 
                         // The price doubles after level 1.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24")) * 2;
+                        BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24")) * 2;
 
-                        PlayerPrefs.SetString("reputationPrice24", num1.ToString());
+                        PlayerPrefs.SetString("reputationPrice24", newPrice.ToString());
                         reputationPrice[24].text = Calculations(PlayerPrefs.GetString("reputationPrice24"));
 
 
@@ -423,9 +423,9 @@ public void DopePeddlerClick()
 
                         // The price is multiplied by 25 and divided by 10 with truncation, so for
                         // example 2000 becomes 5000.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24")) * BigInteger.Parse("25");
-                        BigInteger num2 = BigInteger.Divide(num1, BigInteger.Parse("10"));
-                        PlayerPrefs.SetString("reputationPrice24", num2.ToString());
+                        BigInteger priceTimes25 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice24")) * BigInteger.Parse("25");
+                        BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                        PlayerPrefs.SetString("reputationPrice24", newPrice.ToString());
                         reputationPrice[24].text = Calculations(PlayerPrefs.GetString("reputationPrice24"));
 
                         PlayerPrefs.SetString("reputationBenifit24", "5MBB");
@@ -482,8 +482,8 @@ public void DopePeddlerClick()
                         reputationLevel[25].text = (PlayerPrefs.GetString("reputationLevel25"));
                         // Re-saves the stored starting price for index 25 unchanged. It must
                         // already be numeric.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));
-                        PlayerPrefs.SetString("reputationPrice25", num1.ToString());
+                        BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25"));
+                        PlayerPrefs.SetString("reputationPrice25", nextPrice.ToString());
                         reputationPrice[25].text = Calculations(PlayerPrefs.GetString("reputationPrice25"));
 
 
@@ -536,9 +536,9 @@ public void FullTimeSupplierClick()
                         reputationLevel[25].text = (PlayerPrefs.GetString("reputationLevel25"));
 
                         // The price doubles, for example from 1000 to 2000.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25")) * 2;
+                        BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25")) * 2;
 
-                        PlayerPrefs.SetString("reputationPrice25", num1.ToString());
+                        PlayerPrefs.SetString("reputationPrice25", newPrice.ToString());
                         reputationPrice[25].text = Calculations(PlayerPrefs.GetString("reputationPrice25"));
 
 
@@ -578,9 +578,9 @@ public void FullTimeSupplierClick()
 
                         // The price becomes price times 25 over 10, with the remainder dropped.
                         // For example, 2000 becomes 5000.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25")) * BigInteger.Parse("25");
-                        BigInteger num2 = BigInteger.Divide(num1, BigInteger.Parse("10"));
-                        PlayerPrefs.SetString("reputationPrice25", num2.ToString());
+                        BigInteger priceTimes25 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice25")) * BigInteger.Parse("25");
+                        BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                        PlayerPrefs.SetString("reputationPrice25", newPrice.ToString());
                         reputationPrice[25].text = Calculations(PlayerPrefs.GetString("reputationPrice25"));
 
                         PlayerPrefs.SetString("reputationBenifit25", "50MBB");
@@ -638,8 +638,8 @@ public void FullTimeSupplierClick()
                         reputationLevel[26].text = (PlayerPrefs.GetString("reputationLevel26"));
                         // Re-saves the stored starting price for index 26 unchanged. That key must
                         // hold a number.
-                        BigInteger num1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice26"));
-                        PlayerPrefs.SetString("reputationPrice26", num1.ToString());
+                        BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice26"));
+                        PlayerPrefs.SetString("reputationPrice26", nextPrice.ToString());
                         reputationPrice[26].text = Calculations(PlayerPrefs.GetString("reputationPrice26"));
 
 

@@ -29,8 +29,8 @@ public partial class GameManager : MonoBehaviour
 
                     // The next price is twice the one just paid, e.g. 1000 becomes 2000; it is
                     // what the level 2 purchase will charge.
-                    BigInteger ReputationPrice10 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10")) * 2;
-                    PlayerPrefs.SetString("reputationPrice10", ReputationPrice10.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10")) * 2;
+                    PlayerPrefs.SetString("reputationPrice10", newPrice.ToString());
                     reputationPrice[10].text = Calculations(PlayerPrefs.GetString("reputationPrice10"));
 
                     PlayerPrefs.SetString("reputationBenifit10", "20B");
@@ -78,9 +78,9 @@ public partial class GameManager : MonoBehaviour
                     // Multiplying by 25 then dividing by 10 raises the price by 2.5 without
                     // floating point. BigInteger division truncates, so for 2001 this gives 50025
                     // / 10 = 5002, not 5002.5.
-                    BigInteger ReputationPrice10 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10")), BigInteger.Parse("25"));
-                    BigInteger ReputationPrice10_2 = BigInteger.Divide(ReputationPrice10, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice10", ReputationPrice10_2.ToString());
+                    BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice10", newPrice.ToString());
                     reputationPrice[10].text = Calculations(PlayerPrefs.GetString("reputationPrice10"));
 
                     PlayerPrefs.SetString("reputationBenifit10", "50B");
@@ -143,8 +143,8 @@ public partial class GameManager : MonoBehaviour
                     // The next rank's price is read from its own saved key, so that key must
                     // already hold a numeric string before this rank is completed, or Parse throws
                     // after this rank's purchase has been partly written.
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11"));
-                    PlayerPrefs.SetString("reputationPrice11", reputationPrice1.ToString());
+                    BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11"));
+                    PlayerPrefs.SetString("reputationPrice11", nextPrice.ToString());
                     reputationPrice[11].text = Calculations(PlayerPrefs.GetString("reputationPrice11"));
 
                     PlayerPrefs.SetString("reputationBenifit11", "100B");
@@ -185,8 +185,8 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[11].text = PlayerPrefs.GetString("reputationLevel11");
 
                     // Doubles the price after level 1, as the other ranks do.
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11")) * 2;
-                    PlayerPrefs.SetString("reputationPrice11", reputationPrice1.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11")) * 2;
+                    PlayerPrefs.SetString("reputationPrice11", newPrice.ToString());
                     reputationPrice[11].text = Calculations(PlayerPrefs.GetString("reputationPrice11"));
 
                     PlayerPrefs.SetString("reputationBenifit11", "200B");
@@ -220,9 +220,9 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[11].text = PlayerPrefs.GetString("reputationLevel11");
 
                     // Applies the same 2.5 step with truncating integer division.
-                    BigInteger reputationPrice1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11")), BigInteger.Parse("25"));
-                    BigInteger reputationPrice2 = BigInteger.Divide(reputationPrice1, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice11", reputationPrice2.ToString());
+                    BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice11")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice11", newPrice.ToString());
                     reputationPrice[11].text = Calculations(PlayerPrefs.GetString("reputationPrice11"));
 
                     PlayerPrefs.SetString("reputationBenifit11", "500B");
@@ -278,8 +278,8 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[12].text = PlayerPrefs.GetString("reputationLevel12");
 
                     // Rank 12's saved price must already be numeric here or Parse throws.
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
-                    PlayerPrefs.SetString("reputationPrice12", reputationPrice1.ToString());
+                    BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
+                    PlayerPrefs.SetString("reputationPrice12", nextPrice.ToString());
                     reputationPrice[12].text = Calculations(PlayerPrefs.GetString("reputationPrice12"));
 
                     PlayerPrefs.SetString("reputationBenifit12", "1KB");
@@ -315,8 +315,8 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationLevel12", "1");
                     reputationLevel[12].text = PlayerPrefs.GetString("reputationLevel12");
 
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")) * 2;
-                    PlayerPrefs.SetString("reputationPrice12", reputationPrice1.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")) * 2;
+                    PlayerPrefs.SetString("reputationPrice12", newPrice.ToString());
                     reputationPrice[12].text = Calculations(PlayerPrefs.GetString("reputationPrice12"));
 
                     PlayerPrefs.SetString("reputationBenifit12", "2KB");
@@ -349,9 +349,9 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationLevel12", "2");
                     reputationLevel[12].text = PlayerPrefs.GetString("reputationLevel12");
 
-                    BigInteger reputationPrice1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")), BigInteger.Parse("25"));
-                    BigInteger reputationPrice2 = BigInteger.Divide(reputationPrice1, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice12", reputationPrice2.ToString());
+                    BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice12", newPrice.ToString());
                     reputationPrice[12].text = Calculations(PlayerPrefs.GetString("reputationPrice12"));
 
                     PlayerPrefs.SetString("reputationBenifit12", "5KB");
@@ -409,8 +409,8 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[13].text = PlayerPrefs.GetString("reputationLevel13");
 
                     // Rank 13's price key must already hold a number for this parse.
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-                    PlayerPrefs.SetString("reputationPrice13", reputationPrice1.ToString());
+                    BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
+                    PlayerPrefs.SetString("reputationPrice13", nextPrice.ToString());
                     reputationPrice[13].text = Calculations(PlayerPrefs.GetString("reputationPrice13"));
 
                     PlayerPrefs.SetString("reputationBenifit13", "10KB");
@@ -446,8 +446,8 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationLevel13", "1");
                     reputationLevel[13].text = PlayerPrefs.GetString("reputationLevel13");
 
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13")) * 2;
-                    PlayerPrefs.SetString("reputationPrice13", reputationPrice1.ToString());
+                    BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13")) * 2;
+                    PlayerPrefs.SetString("reputationPrice13", newPrice.ToString());
                     reputationPrice[13].text = Calculations(PlayerPrefs.GetString("reputationPrice13"));
 
                     PlayerPrefs.SetString("reputationBenifit13", "20KB");
@@ -480,9 +480,9 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("reputationLevel13", "2");
                     reputationLevel[13].text = PlayerPrefs.GetString("reputationLevel13");
 
-                    BigInteger reputationPrice1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13")), BigInteger.Parse("25"));
-                    BigInteger reputationPrice2 = BigInteger.Divide(reputationPrice1, BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice13", reputationPrice2.ToString());
+                    BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice13", newPrice.ToString());
                     reputationPrice[13].text = Calculations(PlayerPrefs.GetString("reputationPrice13"));
 
                     PlayerPrefs.SetString("reputationBenifit13", "50KB");
@@ -538,8 +538,8 @@ public partial class GameManager : MonoBehaviour
 
                     // Rank 14's price must already be stored as a numeric string, or the
                     // completion throws after level 3 has been recorded.
-                    BigInteger reputationPrice1 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
-                    PlayerPrefs.SetString("reputationPrice14", reputationPrice1.ToString());
+                    BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14"));
+                    PlayerPrefs.SetString("reputationPrice14", nextPrice.ToString());
                     reputationPrice[14].text = Calculations(PlayerPrefs.GetString("reputationPrice14"));
 
                     PlayerPrefs.SetString("reputationBenifit14", "100KB");

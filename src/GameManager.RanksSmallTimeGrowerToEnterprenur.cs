@@ -29,20 +29,20 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[14].text = PlayerPrefs.GetString("reputationLevel14");
 					// This is the first price step: the price doubles after level 1, for example
 					// 1000 becomes 2000.
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")) * 2;
-					PlayerPrefs.SetString("reputationPrice14", result.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")) * 2;
+					PlayerPrefs.SetString("reputationPrice14", newPrice.ToString());
 					reputationPrice[14].text = Calculations(PlayerPrefs.GetString("reputationPrice14"));
 					
 					PlayerPrefs.SetString("reputationBenifit14", "200KB");
 					reputationBenifit[14].text = PlayerPrefs.GetString("reputationBenifit14");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
 						// All 29 overlay boxes are hidden first, and then only this rank's box is
 						// shown again. reputationTransperntBox must have at least 29 entries, or
 						// the loop throws.
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[14].gameObject.SetActive(true);
 					// tatalreput is replaced with a fixed value for this rank and level. It is not
@@ -73,20 +73,20 @@ public partial class GameManager : MonoBehaviour {
 					reputationLevel[14].text = PlayerPrefs.GetString("reputationLevel14");
 					// This is the second price step, a factor of 2.5 done in integers as times 25,
 					// then divided by 10. For example, 2000 becomes 50000 / 10 = 5000.
-					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")), BigInteger.Parse("25"));
+					BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice14")), BigInteger.Parse("25"));
 					// BigInteger.Divide truncates toward zero, so an odd price loses the half. For
 					// example, 2003 * 25 = 50075, and 50075 / 10 = 5007.
-					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice14", result2.ToString());
+					BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice14", newPrice.ToString());
 					reputationPrice[14].text = Calculations(PlayerPrefs.GetString("reputationPrice14"));
 					
 					PlayerPrefs.SetString("reputationBenifit14", "500KB");
 					reputationBenifit[14].text = PlayerPrefs.GetString("reputationBenifit14");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[14].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "200000000000000");
@@ -120,11 +120,11 @@ public partial class GameManager : MonoBehaviour {
 					reputationBenifit[14].text = PlayerPrefs.GetString("reputationBenifit14");
 					
 					//escape the shader boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
 						// On completion no box is re-shown for this rank. The only box shown is
 						// the next rank's, set below.
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					
 					//set total reputaion
@@ -148,8 +148,8 @@ public partial class GameManager : MonoBehaviour {
 					// value. reputationPrice15 must already hold integer text when rank 14
 					// completes, or Parse throws here after the money and level 3 are already
 					// saved.
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
-					PlayerPrefs.SetString("reputationPrice15", result.ToString());
+					BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15"));
+					PlayerPrefs.SetString("reputationPrice15", nextPrice.ToString());
 					reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
 					
 					PlayerPrefs.SetString("reputationBenifit15", "1MB");
@@ -187,17 +187,17 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString("reputationLevel15", "1");
 					reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");
 					// For example, a price of 3000 becomes 6000 here and 15000 at the next level.
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")) * 2;
-					PlayerPrefs.SetString("reputationPrice15", result.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")) * 2;
+					PlayerPrefs.SetString("reputationPrice15", newPrice.ToString());
 					reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
 					
 					PlayerPrefs.SetString("reputationBenifit15", "2MB");
 					reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[15].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "1000000000000000");
@@ -220,18 +220,18 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel15", "2");
 					reputationLevel[15].text = PlayerPrefs.GetString("reputationLevel15");
-					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")), BigInteger.Parse("25"));
-					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice15", result2.ToString());
+					BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice15")), BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice15", newPrice.ToString());
 					reputationPrice[15].text = Calculations(PlayerPrefs.GetString("reputationPrice15"));
 					
 					PlayerPrefs.SetString("reputationBenifit15", "5MB");
 					reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[15].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "2000000000000000");
@@ -264,9 +264,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationBenifit[15].text = PlayerPrefs.GetString("reputationBenifit15");
 					
 					//escape the shader boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					
 					//set total reputaion
@@ -284,8 +284,8 @@ public partial class GameManager : MonoBehaviour {
 					
 					// reputationPrice16 must already hold integer text, or the unlock throws after
 					// this rank's completion has been saved.
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
-					PlayerPrefs.SetString("reputationPrice16", result.ToString());
+					BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16"));
+					PlayerPrefs.SetString("reputationPrice16", nextPrice.ToString());
 					reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 					
 					PlayerPrefs.SetString("reputationBenifit16", "10MB");
@@ -319,17 +319,17 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel16", "1");
 					reputationLevel[16].text = PlayerPrefs.GetString("reputationLevel16");
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")) * 2;
-					PlayerPrefs.SetString("reputationPrice16", result.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")) * 2;
+					PlayerPrefs.SetString("reputationPrice16", newPrice.ToString());
 					reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 					
 					PlayerPrefs.SetString("reputationBenifit16", "20MB");
 					reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[16].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "10000000000000000");
@@ -352,18 +352,18 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel16", "2");
 					reputationLevel[16].text = PlayerPrefs.GetString("reputationLevel16");
-					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")), BigInteger.Parse("25"));
-					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice16", result2.ToString());
+					BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")), BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice16", newPrice.ToString());
 					reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 					
 					PlayerPrefs.SetString("reputationBenifit16", "50MB");
 					reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[16].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "20000000000000000");
@@ -394,9 +394,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationBenifit[16].text = PlayerPrefs.GetString("reputationBenifit16");
 					
 					//escape the shader boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					
 					//set total reputaion
@@ -414,8 +414,8 @@ public partial class GameManager : MonoBehaviour {
 					
 					// reputationPrice17 must be seeded with integer text before this point, for
 					// the same reason as the earlier unlocks.
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
-					PlayerPrefs.SetString("reputationPrice17", result.ToString());
+					BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
+					PlayerPrefs.SetString("reputationPrice17", nextPrice.ToString());
 					reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 					
 					PlayerPrefs.SetString("reputationBenifit17", "100MB");
@@ -449,17 +449,17 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel17", "1");
 					reputationLevel[17].text = PlayerPrefs.GetString("reputationLevel17");
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")) * 2;
-					PlayerPrefs.SetString("reputationPrice17", result.ToString());
+					BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")) * 2;
+					PlayerPrefs.SetString("reputationPrice17", newPrice.ToString());
 					reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 					
 					PlayerPrefs.SetString("reputationBenifit17", "200MB");
 					reputationBenifit[17].text = PlayerPrefs.GetString("reputationBenifit17");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[17].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "100000000000000000");
@@ -482,18 +482,18 @@ public partial class GameManager : MonoBehaviour {
 					gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 					PlayerPrefs.SetString("reputationLevel17", "2");
 					reputationLevel[17].text = PlayerPrefs.GetString("reputationLevel17");
-					BigInteger result = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")), BigInteger.Parse("25"));
-					BigInteger result2 = BigInteger.Divide(result, BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice17", result2.ToString());
+					BigInteger priceTimes25 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")), BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(priceTimes25, BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice17", newPrice.ToString());
 					reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 					
 					PlayerPrefs.SetString("reputationBenifit17", "500MB");
 					reputationBenifit[17].text = PlayerPrefs.GetString("reputationBenifit17");
 					
 					//escape the boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					reputationTransperntBox[17].gameObject.SetActive(true);
 					PlayerPrefs.SetString("tatalreput", "200000000000000000");
@@ -524,9 +524,9 @@ public partial class GameManager : MonoBehaviour {
 					reputationBenifit[17].text = PlayerPrefs.GetString("reputationBenifit17");
 					
 					//escape the shader boxes
-					for(int type = 0; type < 29; type++)
+					for(int i = 0; i < 29; i++)
 					{
-						reputationTransperntBox[type].gameObject.SetActive(false);
+						reputationTransperntBox[i].gameObject.SetActive(false);
 					}
 					
 					//set this growers index as a clickable one
@@ -545,8 +545,8 @@ public partial class GameManager : MonoBehaviour {
 					
 					// reputationPrice18 must hold integer text, or Parse throws after the lock
 					// flag for rank 18 has already been saved.
-					BigInteger result = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
-					PlayerPrefs.SetString("reputationPrice18", result.ToString());
+					BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
+					PlayerPrefs.SetString("reputationPrice18", nextPrice.ToString());
 					reputationPrice[18].text = Calculations(PlayerPrefs.GetString("reputationPrice18"));
 					
 					PlayerPrefs.SetString("reputationBenifit18", "1BB");
