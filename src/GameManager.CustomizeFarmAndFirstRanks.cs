@@ -197,9 +197,9 @@ public partial class GameManager : MonoBehaviour
             if (BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")) > BigInteger.Parse ("0") && BigInteger.Parse (PlayerPrefs.GetString ("totalhrs")) > BigInteger.Parse ("0")) {
                 // The bar width is earnedvalue * 125 / totalcapacity in whole units, so 125 is a
                 // full bar. For example, 40 earned of a 100 capacity gives 40 * 125 / 100 = 50.
-                BigInteger bigNum1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), BigInteger.Parse ("125"));
-                BigInteger result = BigInteger.Divide (bigNum1, BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")));
-                farmindicator.transform.localScale = new UnityEngine.Vector3 ((int)result, 1, 1);
+                BigInteger earnedTimes125 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), BigInteger.Parse ("125"));
+                BigInteger barWidth = BigInteger.Divide (earnedTimes125, BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")));
+                farmindicator.transform.localScale = new UnityEngine.Vector3 ((int)barWidth, 1, 1);
 
                 // Earnings at or above capacity are clamped. The bar is pinned at 125, the stored
                 // earnedvalue is capped to the capacity, and the collect notification is shown.
@@ -246,18 +246,18 @@ public partial class GameManager : MonoBehaviour
         farm.SetActive (false);
         // The bonus is computed only while bongBarValue1 is positive, else it is 0.
         // bongPercentageValue1 is a whole percent.
-        collectFarmmynumber3 = 0;
+        collectFarmBonus = 0;
         if (PlayerPrefs.GetInt ("bongBarValue1") > 0) {
             // The bonus is earnedvalue * percent / 100, truncated. For example, 200 earned at 15
             // percent gives 3000 / 100 = 30, so 230 is added.
             BigInteger bonusBase = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")), PlayerPrefs.GetInt ("bongPercentageValue1"));
-            collectFarmmynumber3 = BigInteger.Divide (bonusBase, BigInteger.Parse ("100"));
+            collectFarmBonus = BigInteger.Divide (bonusBase, BigInteger.Parse ("100"));
         }
-        BigInteger newScore = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmmynumber3;
+        BigInteger newScore = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + collectFarmBonus;
         PlayerPrefs.SetString ("gamescore", newScore.ToString ());
         gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("gamescore");
         // levelindicate grows by the same amount as the score, earnings plus bonus.
-        BigInteger newLevelIndicate = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + BigInteger.Parse (PlayerPrefs.GetString ("levelindicate")) + collectFarmmynumber3;
+        BigInteger newLevelIndicate = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + BigInteger.Parse (PlayerPrefs.GetString ("levelindicate")) + collectFarmBonus;
         PlayerPrefs.SetString ("levelindicate", newLevelIndicate.ToString ());
         // Resets the farm timer and saved time together with the earnings, so a new accumulation
         // cycle starts from zero.

@@ -34,7 +34,7 @@ public partial class GameManager : MonoBehaviour {
 	public FarmTimer cdt;
 	public CountDownTimer cdt3, cdt4;
 
-	BigInteger mynumber, mytatalreputmumber, collectFarmmynumber3;
+	BigInteger mynumber, mytatalreputmumber, collectFarmBonus;
 	int timer, magicballtimer, adBufferTimer, tapautoclickertimer, tapCount, autoclickerPaidsecond;
 	bool onlyOncetween, backOnlyonce, magicballbool, moneybool, calimGiftOnce, autoClickerBool;
 
@@ -121,9 +121,9 @@ public partial class GameManager : MonoBehaviour {
 	IEnumerator TapCountfunction () {
 		mytatalreputmumber = 0;
 		if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
-			BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")),
+			BigInteger tapTimesPercent = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")),
 			                                              PlayerPrefs.GetInt ("bongPercentageValue0"));
-			mytatalreputmumber = BigInteger.Divide (numberValue, BigInteger.Parse ("100"));
+			mytatalreputmumber = BigInteger.Divide (tapTimesPercent, BigInteger.Parse ("100"));
 		}
 		BigInteger addedgamescorevalue = BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) +
 			BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + mytatalreputmumber;

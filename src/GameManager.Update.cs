@@ -9,10 +9,10 @@ public partial class GameManager : MonoBehaviour {
 		// Every persisted number is read as a decimal string and parsed on each frame. A missing
 		// or non-numeric key makes BigInteger.Parse throw, which aborts the rest of this Update.
 		BigInteger amountofLevel = BigInteger.Parse (PlayerPrefs.GetString ("levelindicate"));
-		BigInteger thresholdtoUnLockMAFIA = BigInteger.Parse ("500");
+		BigInteger thresholdtoUnlockOperations = BigInteger.Parse ("500");
 		// The unlock happens once: "operationsunlock" is set to 1 in the same step, so the popup
 		// does not reappear on later frames or after a restart.
-		if (amountofLevel >= thresholdtoUnLockMAFIA) {
+		if (amountofLevel >= thresholdtoUnlockOperations) {
 			if(PlayerPrefs.GetInt ("operationsunlock") == 0){
 				farmIcon.SetActive(true);
 				PlayerPrefs.SetInt ("operationsunlock",1);
@@ -223,9 +223,9 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 				if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 					// The int percentage is multiplied as a BigInteger, so the multiplication
 					// cannot overflow however large the per-tap value grows.
-					BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
+					BigInteger tapTimesPercent = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
 					                                              PlayerPrefs.GetInt ("bongPercentageValue0"));
-					mytatalreputmumber = BigInteger.Divide (numberValue, BigInteger.Parse ("100"));
+					mytatalreputmumber = BigInteger.Divide (tapTimesPercent, BigInteger.Parse ("100"));
 				}
 
 				if (randomvalue == 1) {
@@ -396,9 +396,9 @@ if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (
 			int randomvalue = UnityEngine.Random.Range (1, 4);
 			mytatalreputmumber = 0;
 			if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
-				BigInteger numberValue = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
+				BigInteger tapTimesPercent = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), 
 				                                              PlayerPrefs.GetInt ("bongPercentageValue0"));
-				mytatalreputmumber = BigInteger.Divide (numberValue, BigInteger.Parse ("100"));
+				mytatalreputmumber = BigInteger.Divide (tapTimesPercent, BigInteger.Parse ("100"));
 			}
 			if (randomvalue == 1) {
 				BigInteger addedgamescorevalue = BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) +

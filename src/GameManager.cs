@@ -16,12 +16,12 @@ public partial class GameManager : MonoBehaviour
                         Debug.Log("purchasing product " + productId + " result: " + didSucceed);
                         if (didSucceed == true)
                         {
-                            BigInteger value1 = BigInteger.Parse("2000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
-                            PlayerPrefs.SetString("gamescore", value1.ToString());
+                            BigInteger newScore = BigInteger.Parse("2000000") + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+                            PlayerPrefs.SetString("gamescore", newScore.ToString());
                             gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 
-                            BigInteger value2 = BigInteger.Parse("2000000") + BigInteger.Parse(PlayerPrefs.GetString("levelindicate"));
-                            PlayerPrefs.SetString("levelindicate", value2.ToString());
+                            BigInteger newLevelIndicate = BigInteger.Parse("2000000") + BigInteger.Parse(PlayerPrefs.GetString("levelindicate"));
+                            PlayerPrefs.SetString("levelindicate", newLevelIndicate.ToString());
                             PlayerPrefs.SetInt("noFbiOnpurchase", 1);
 
 
@@ -108,18 +108,18 @@ public partial class GameManager : MonoBehaviour
 
     private void timerFun(){
 			timer++;
-        BigInteger f2;
-        BigInteger key2;
-           f2 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territorytotal")), PlayerPrefs.GetInt("bongPercentageValue3"));
+        BigInteger territoryTimesPercent;
+        BigInteger territoryBonus;
+           territoryTimesPercent = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territorytotal")), PlayerPrefs.GetInt("bongPercentageValue3"));
 
-           key2 = BigInteger.Divide(f2, BigInteger.Parse("100"));
+           territoryBonus = BigInteger.Divide(territoryTimesPercent, BigInteger.Parse("100"));
 
-           BigInteger value1 = BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + key2;
-        PlayerPrefs.SetString("gamescore", value1.ToString());
+           BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + territoryBonus;
+        PlayerPrefs.SetString("gamescore", newScore.ToString());
         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 
-            BigInteger value2 = BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + key2;
-        PlayerPrefs.SetString("levelindicate", value2.ToString());
+            BigInteger newLevelIndicate = BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + territoryBonus;
+        PlayerPrefs.SetString("levelindicate", newLevelIndicate.ToString());
     }
 
 	private void magicballFun(){
@@ -566,10 +566,10 @@ public partial class GameManager : MonoBehaviour
 			MagicBallPopUp.SetActive (true);
 			store.SetActive (false);
 
-            BigInteger gamescore1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-            BigInteger gamescore2 = BigInteger.Divide(gamescore1, BigInteger.Parse("100"));
+            BigInteger scoreTimesTen = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+            BigInteger tenPercent = BigInteger.Divide(scoreTimesTen, BigInteger.Parse("100"));
 
-			magicballLabel.text = "Earn $ " + Calculations (gamescore2.ToString ()) + " for Watching!";
+			magicballLabel.text = "Earn $ " + Calculations (tenPercent.ToString ()) + " for Watching!";
 			magicballSprite.GetComponent<UI2DSpriteAnimation> ().Play ();
 		}
 	}
@@ -636,16 +636,16 @@ public partial class GameManager : MonoBehaviour
         {
             case ShowResult.Finished:
                 Debug.Log("Video completed.");
-                BigInteger gamescore1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                BigInteger gamescore2 = BigInteger.Divide(gamescore1, BigInteger.Parse("100"));
+                BigInteger scoreTimesTen = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                BigInteger tenPercent = BigInteger.Divide(scoreTimesTen, BigInteger.Parse("100"));
 
 
-                BigInteger value1 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore2;
-                PlayerPrefs.SetString("gamescore", value1.ToString());
+                BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + tenPercent;
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
 
-                BigInteger value2 = gamescore2 + BigInteger.Parse(PlayerPrefs.GetString("levelindicate"));
-                PlayerPrefs.SetString("levelindicate", value2.ToString());
+                BigInteger newLevelIndicate = tenPercent + BigInteger.Parse(PlayerPrefs.GetString("levelindicate"));
+                PlayerPrefs.SetString("levelindicate", newLevelIndicate.ToString());
 
                 adBufferTimer = 0;
                 break;
