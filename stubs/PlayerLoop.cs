@@ -32,10 +32,9 @@ namespace UnityEngine
 		static readonly List<Repeat> repeats = new List<Repeat> ();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo> ();
 		internal static int frame;
-		internal static bool quitRequested;
 
 		// True once Application.Quit has been called.
-		public static bool quit { get { return quitRequested; } }
+		public static bool quit { get; internal set; }
 
 		public static IEnumerable<GameObject> Objects () { return objects.ToArray (); }
 
@@ -55,7 +54,7 @@ namespace UnityEngine
 			routines.Clear ();
 			repeats.Clear ();
 			frame = 0;
-			quitRequested = false;
+			quit = false;
 			Input.mouseDown = false;
 			Input.keyDown = null;
 		}
@@ -95,7 +94,7 @@ namespace UnityEngine
 		public static void RunSeconds (float seconds)
 		{
 			int frames = (int)Math.Round (seconds * FramesPerSecond);
-			for (int i = 0; i < frames && !quitRequested; i++)
+			for (int i = 0; i < frames && !quit; i++)
 				Frame ();
 		}
 

@@ -234,6 +234,6 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		public static void Quit () { PlayerLoop.quitRequested = true; }
+		public static void Quit () { PlayerLoop.quit = true; }
 	}
 }
