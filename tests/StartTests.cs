@@ -22,7 +22,7 @@ public class StartTests : Play
 	public void SaveWithProgressContinuesWhereItWas ()
 	{
 		Begin ();
-		PlayerPrefs.SetString ("gamescore", "777");
+		SetScore ("777");
 		PlayerPrefs.SetInt ("operationsunlock", 1);
 		PlayerPrefs.SetInt ("tutorialHand", 1);
 		PlayerLoop.Reset ();
